@@ -3,10 +3,1130 @@ namespace Piglets {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class PigletsDataSet : global::System.Data.DataSet {
+        
+        private NotesDataTable tableNotes;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public PigletsDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public NotesDataTable Notes {
+            get {
+                return this.tableNotes;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "PigletsDataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/PigletsDataSet.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableNotes = new NotesDataTable();
+            base.Tables.Add(this.tableNotes);
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class NotesDataTable : global::System.Data.TypedTableBase<NotesRow> {
+            
+            private global::System.Data.DataColumn columnHodowca;
+            private global::System.Data.DataColumn columnAdres;
+            private global::System.Data.DataColumn columnLocha;
+            private global::System.Data.DataColumn columnLochaUchoLewe;
+            private global::System.Data.DataColumn columnLochaUchoPrawe;
+            private global::System.Data.DataColumn columnLochaWpis;
+            private global::System.Data.DataColumn columnDataUrodzenia;
+            private global::System.Data.DataColumn columnLSutek;
+            private global::System.Data.DataColumn columnRasa;
+            private global::System.Data.DataColumn columnOjciecUchoLewe;
+            private global::System.Data.DataColumn columnOjciecUchoPrawe;
+            private global::System.Data.DataColumn columnOjciecWpis;
+            private global::System.Data.DataColumn columnMatkaUchoLewe;
+            private global::System.Data.DataColumn columnMatkaUchoPrawe;
+            private global::System.Data.DataColumn columnMatkaWpis;
+            private global::System.Data.DataColumn columnMatkaMatkiWpis;
+            private global::System.Data.DataColumn columnLiczbaOproszeń;
+            private global::System.Data.DataColumn columnRezerwa;
+            private global::System.Data.DataColumn columnData1Oproszenia;
+            private global::System.Data.DataColumn columnData1Poprzedniego;
+            private global::System.Data.DataColumn columnLiczba1Żywych;
+            private global::System.Data.DataColumn columnLiczba1Martwych;
+            private global::System.Data.DataColumn columnLiczba1w21Dniu;
+            private global::System.Data.DataColumn columnLiczba1Knurków;
+            private global::System.Data.DataColumn columnLiczba1Loszek;
+            private global::System.Data.DataColumn columnKnurek1_01;
+            private global::System.Data.DataColumn columnLoszka1_01;
+            private global::System.Data.DataColumn columnSutki1_01;
+            private global::System.Data.DataColumn columnKnurek1_02;
+            private global::System.Data.DataColumn columnLoszka1_02;
+            private global::System.Data.DataColumn columnSutki1_02;
+            private global::System.Data.DataColumn columnKnurek1_03;
+            private global::System.Data.DataColumn columnLoszka1_03;
+            private global::System.Data.DataColumn columnSutki1_03;
+            private global::System.Data.DataColumn columnKnurek1_04;
+            private global::System.Data.DataColumn columnLoszka1_04;
+            private global::System.Data.DataColumn columnSutki1_04;
+            private global::System.Data.DataColumn columnKnurek1_05;
+            private global::System.Data.DataColumn columnLoszka1_05;
+            private global::System.Data.DataColumn columnSutki1_05;
+            private global::System.Data.DataColumn columnKnurek1_06;
+            private global::System.Data.DataColumn columnLoszka1_06;
+            private global::System.Data.DataColumn columnSutki1_06;
+            private global::System.Data.DataColumn columnKnurek1_07;
+            private global::System.Data.DataColumn columnLoszka1_07;
+            private global::System.Data.DataColumn columnSutki1_07;
+            private global::System.Data.DataColumn columnKnurek1_08;
+            private global::System.Data.DataColumn columnLoszka1_08;
+            private global::System.Data.DataColumn columnSutki1_08;
+            private global::System.Data.DataColumn columnKnurek1_09;
+            private global::System.Data.DataColumn columnLoszka1_09;
+            private global::System.Data.DataColumn columnSutki1_09;
+            private global::System.Data.DataColumn columnKnurek1_10;
+            private global::System.Data.DataColumn columnLoszka1_10;
+            private global::System.Data.DataColumn columnSutki1_10;
+            private global::System.Data.DataColumn columnKnurek1_11;
+            private global::System.Data.DataColumn columnLoszka1_11;
+            private global::System.Data.DataColumn columnSutki1_11;
+            private global::System.Data.DataColumn columnKnurek1_12;
+            private global::System.Data.DataColumn columnLoszka1_12;
+            private global::System.Data.DataColumn columnSutki1_12;
+            private global::System.Data.DataColumn columnKnurek1_13;
+            private global::System.Data.DataColumn columnLoszka1_13;
+            private global::System.Data.DataColumn columnSutki1_13;
+            private global::System.Data.DataColumn columnKnurek1_14;
+            private global::System.Data.DataColumn columnLoszka1_14;
+            private global::System.Data.DataColumn columnSutki1_14;
+            private global::System.Data.DataColumn columnKnurek1_15;
+            private global::System.Data.DataColumn columnLoszka1_15;
+            private global::System.Data.DataColumn columnSutki1_15;
+            private global::System.Data.DataColumn columnKnurek1_16;
+            private global::System.Data.DataColumn columnLoszka1_16;
+            private global::System.Data.DataColumn columnSutki1_16;
+            private global::System.Data.DataColumn columnOjciec1;
+            private global::System.Data.DataColumn columnOjciec1Rasa;
+            private global::System.Data.DataColumn columnOjciec1UchoLewe;
+            private global::System.Data.DataColumn columnOjciec1UchoPrawe;
+            private global::System.Data.DataColumn columnOjciec1Wpis;
+            private global::System.Data.DataColumn columnUpadki1_1;
+            private global::System.Data.DataColumn columnUpadki1_2;
+            private global::System.Data.DataColumn columnUpadki1_3;
+            private global::System.Data.DataColumn columnUpadki1_4;
+            private global::System.Data.DataColumn columnUpadki1_5;
+            private global::System.Data.DataColumn columnUpadki1_6;
+            private global::System.Data.DataColumn columnUpadki1_7;
+            private global::System.Data.DataColumn columnUpadki1Opis;
+            private global::System.Data.DataColumn columnMetryczka1;
+            private global::System.Data.DataColumn columnRezerwa1;
+            private global::System.Data.DataColumn columnData2Oproszenia;
+            private global::System.Data.DataColumn columnData2Poprzedniego;
+            private global::System.Data.DataColumn columnLiczba2Żywych;
+            private global::System.Data.DataColumn columnLiczba2Martwych;
+            private global::System.Data.DataColumn columnLiczba2w21Dniu;
+            private global::System.Data.DataColumn columnLiczba2Knurków;
+            private global::System.Data.DataColumn columnLiczba2Loszek;
+            private global::System.Data.DataColumn columnKnurek2_01;
+            private global::System.Data.DataColumn columnLoszka2_01;
+            private global::System.Data.DataColumn columnSutki2_01;
+            private global::System.Data.DataColumn columnKnurek2_02;
+            private global::System.Data.DataColumn columnLoszka2_02;
+            private global::System.Data.DataColumn columnSutki2_02;
+            private global::System.Data.DataColumn columnKnurek2_03;
+            private global::System.Data.DataColumn columnLoszka2_03;
+            private global::System.Data.DataColumn columnSutki2_03;
+            private global::System.Data.DataColumn columnKnurek2_04;
+            private global::System.Data.DataColumn columnLoszka2_04;
+            private global::System.Data.DataColumn columnSutki2_04;
+            private global::System.Data.DataColumn columnKnurek2_05;
+            private global::System.Data.DataColumn columnLoszka2_05;
+            private global::System.Data.DataColumn columnSutki2_05;
+            private global::System.Data.DataColumn columnKnurek2_06;
+            private global::System.Data.DataColumn columnLoszka2_06;
+            private global::System.Data.DataColumn columnSutki2_06;
+            private global::System.Data.DataColumn columnKnurek2_07;
+            private global::System.Data.DataColumn columnLoszka2_07;
+            private global::System.Data.DataColumn columnSutki2_07;
+            private global::System.Data.DataColumn columnKnurek2_08;
+            private global::System.Data.DataColumn columnLoszka2_08;
+            private global::System.Data.DataColumn columnSutki2_08;
+            private global::System.Data.DataColumn columnKnurek2_09;
+            private global::System.Data.DataColumn columnLoszka2_09;
+            private global::System.Data.DataColumn columnSutki2_09;
+            private global::System.Data.DataColumn columnKnurek2_10;
+            private global::System.Data.DataColumn columnLoszka2_10;
+            private global::System.Data.DataColumn columnSutki2_10;
+            private global::System.Data.DataColumn columnKnurek2_11;
+            private global::System.Data.DataColumn columnLoszka2_11;
+            private global::System.Data.DataColumn columnSutki2_11;
+            private global::System.Data.DataColumn columnKnurek2_12;
+            private global::System.Data.DataColumn columnLoszka2_12;
+            private global::System.Data.DataColumn columnSutki2_12;
+            private global::System.Data.DataColumn columnKnurek2_13;
+            private global::System.Data.DataColumn columnLoszka2_13;
+            private global::System.Data.DataColumn columnSutki2_13;
+            private global::System.Data.DataColumn columnKnurek2_14;
+            private global::System.Data.DataColumn columnLoszka2_14;
+            private global::System.Data.DataColumn columnSutki2_14;
+            private global::System.Data.DataColumn columnKnurek2_15;
+            private global::System.Data.DataColumn columnLoszka2_15;
+            private global::System.Data.DataColumn columnSutki2_15;
+            private global::System.Data.DataColumn columnKnurek2_16;
+            private global::System.Data.DataColumn columnLoszka2_16;
+            private global::System.Data.DataColumn columnSutki2_16;
+            private global::System.Data.DataColumn columnOjciec2;
+            private global::System.Data.DataColumn columnOjciec2Rasa;
+            private global::System.Data.DataColumn columnOjciec2UchoLewe;
+            private global::System.Data.DataColumn columnOjciec2UchoPrawe;
+            private global::System.Data.DataColumn columnOjciec2Wpis;
+            private global::System.Data.DataColumn columnUpadki2_1;
+            private global::System.Data.DataColumn columnUpadki2_2;
+            private global::System.Data.DataColumn columnUpadki2_3;
+            private global::System.Data.DataColumn columnUpadki2_4;
+            private global::System.Data.DataColumn columnUpadki2_5;
+            private global::System.Data.DataColumn columnUpadki2_6;
+            private global::System.Data.DataColumn columnUpadki2_7;
+            private global::System.Data.DataColumn columnUpadki2_7Opis;
+            private global::System.Data.DataColumn columnMetryczka2;
+            private global::System.Data.DataColumn columnRezerwa2;
+            private global::System.Data.DataColumn columnData3Oproszenia;
+            private global::System.Data.DataColumn columnData3Poprzedniego;
+            private global::System.Data.DataColumn columnLiczba3Żywych;
+            private global::System.Data.DataColumn columnLiczba3Martwych;
+            private global::System.Data.DataColumn columnLiczba3w21Dniu;
+            private global::System.Data.DataColumn columnLiczba3Knurków;
+            private global::System.Data.DataColumn columnLiczba3Loszek;
+            private global::System.Data.DataColumn columnKnurek3_01;
+            private global::System.Data.DataColumn columnLoszka3_01;
+            private global::System.Data.DataColumn columnSutki3_01;
+            private global::System.Data.DataColumn columnKnurek3_02;
+            private global::System.Data.DataColumn columnLoszka3_02;
+            private global::System.Data.DataColumn columnSutki3_02;
+            private global::System.Data.DataColumn columnKnurek3_03;
+            private global::System.Data.DataColumn columnLoszka3_03;
+            private global::System.Data.DataColumn columnSutki3_03;
+            private global::System.Data.DataColumn columnKnurek3_04;
+            private global::System.Data.DataColumn columnLoszka3_04;
+            private global::System.Data.DataColumn columnSutki3_04;
+            private global::System.Data.DataColumn columnKnurek3_05;
+            private global::System.Data.DataColumn columnLoszka3_05;
+            private global::System.Data.DataColumn columnSutki3_05;
+            private global::System.Data.DataColumn columnKnurek3_06;
+            private global::System.Data.DataColumn columnLoszka3_06;
+            private global::System.Data.DataColumn columnSutki3_06;
+            private global::System.Data.DataColumn columnKnurek3_07;
+            private global::System.Data.DataColumn columnLoszka3_07;
+            private global::System.Data.DataColumn columnSutki3_07;
+            private global::System.Data.DataColumn columnKnurek3_08;
+            private global::System.Data.DataColumn columnLoszka3_08;
+            private global::System.Data.DataColumn columnSutki3_08;
+            private global::System.Data.DataColumn columnKnurek3_09;
+            private global::System.Data.DataColumn columnLoszka3_09;
+            private global::System.Data.DataColumn columnSutki3_09;
+            private global::System.Data.DataColumn columnKnurek3_10;
+            private global::System.Data.DataColumn columnLoszka3_10;
+            private global::System.Data.DataColumn columnSutki3_10;
+            private global::System.Data.DataColumn columnKnurek3_11;
+            private global::System.Data.DataColumn columnLoszka3_11;
+            private global::System.Data.DataColumn columnSutki3_11;
+            private global::System.Data.DataColumn columnKnurek3_12;
+            private global::System.Data.DataColumn columnLoszka3_12;
+            private global::System.Data.DataColumn columnSutki3_12;
+            private global::System.Data.DataColumn columnKnurek3_13;
+            private global::System.Data.DataColumn columnLoszka3_13;
+            private global::System.Data.DataColumn columnSutki3_13;
+            private global::System.Data.DataColumn columnKnurek3_14;
+            private global::System.Data.DataColumn columnLoszka3_14;
+            private global::System.Data.DataColumn columnSutki3_14;
+            private global::System.Data.DataColumn columnKnurek3_15;
+            private global::System.Data.DataColumn columnLoszka3_15;
+            private global::System.Data.DataColumn columnSutki3_15;
+            private global::System.Data.DataColumn columnKnurek3_16;
+            private global::System.Data.DataColumn columnLoszka3_16;
+            private global::System.Data.DataColumn columnSutki3_16;
+            private global::System.Data.DataColumn columnOjciec3;
+            private global::System.Data.DataColumn columnOjciec3Rasa;
+            private global::System.Data.DataColumn columnOjciec3UchoLewe;
+            private global::System.Data.DataColumn columnOjciec3UchoPrawe;
+            private global::System.Data.DataColumn columnOjciec3Wpis;
+            private global::System.Data.DataColumn columnUpadki3_1;
+            private global::System.Data.DataColumn columnUpadki3_2;
+            private global::System.Data.DataColumn columnUpadki3_3;
+            private global::System.Data.DataColumn columnUpadki3_4;
+            private global::System.Data.DataColumn columnUpadki3_5;
+            private global::System.Data.DataColumn columnUpadki3_6;
+            private global::System.Data.DataColumn columnUpadki3_7;
+            private global::System.Data.DataColumn columnUpadki3_7Opis;
+            private global::System.Data.DataColumn columnMetryczka3;
+            private global::System.Data.DataColumn columnRezerwa3;
+            private global::System.Data.DataColumn columnData4Oproszenia;
+            private global::System.Data.DataColumn columnData4Poprzedniego;
+            private global::System.Data.DataColumn columnLiczna4Żywych;
+            private global::System.Data.DataColumn columnLiczba4Martwych;
+            private global::System.Data.DataColumn columnLiczba4w21Dniu;
+            private global::System.Data.DataColumn columnLiczba4Knurków;
+            private global::System.Data.DataColumn columnLiczba4Loszek;
+            private global::System.Data.DataColumn columnKnurek4_01;
+            private global::System.Data.DataColumn columnLoszka4_01;
+            private global::System.Data.DataColumn columnSutki4_01;
+            private global::System.Data.DataColumn columnKnurek4_02;
+            private global::System.Data.DataColumn columnLoszka4_02;
+            private global::System.Data.DataColumn columnSutki4_02;
+            private global::System.Data.DataColumn columnKnurek4_03;
+            private global::System.Data.DataColumn columnLoszka4_03;
+            private global::System.Data.DataColumn columnSutki4_03;
+            private global::System.Data.DataColumn columnKnurek4_04;
+            private global::System.Data.DataColumn columnLoszka4_04;
+            private global::System.Data.DataColumn columnSutki4_04;
+            private global::System.Data.DataColumn columnKnurek4_05;
+            private global::System.Data.DataColumn columnLoszka4_05;
+            private global::System.Data.DataColumn columnSutki4_05;
+            private global::System.Data.DataColumn columnKnurek4_06;
+            private global::System.Data.DataColumn columnLoszka4_06;
+            private global::System.Data.DataColumn columnSutki4_06;
+            private global::System.Data.DataColumn columnKnurek4_07;
+            private global::System.Data.DataColumn columnLoszka4_07;
+            private global::System.Data.DataColumn columnSutki4_07;
+            private global::System.Data.DataColumn columnKnurek4_08;
+            private global::System.Data.DataColumn columnLoszka4_08;
+            private global::System.Data.DataColumn columnSutki4_08;
+            private global::System.Data.DataColumn columnKnurek4_09;
+            private global::System.Data.DataColumn columnLoszka4_09;
+            private global::System.Data.DataColumn columnSutki4_09;
+            private global::System.Data.DataColumn columnKnurek4_10;
+            private global::System.Data.DataColumn columnLoszka4_10;
+            private global::System.Data.DataColumn columnSutki4_10;
+            private global::System.Data.DataColumn columnKnurek4_11;
+            private global::System.Data.DataColumn columnLoszka4_11;
+            private global::System.Data.DataColumn columnSutki4_11;
+            private global::System.Data.DataColumn columnKnurek4_12;
+            private global::System.Data.DataColumn columnLoszka4_12;
+            private global::System.Data.DataColumn columnSutki4_12;
+            private global::System.Data.DataColumn columnKnurek4_13;
+            private global::System.Data.DataColumn columnLoszka4_13;
+            private global::System.Data.DataColumn columnSutki4_13;
+            private global::System.Data.DataColumn columnKnurek4_14;
+            private global::System.Data.DataColumn columnLoszka4_14;
+            private global::System.Data.DataColumn columnSutki4_14;
+            private global::System.Data.DataColumn columnKnurek4_15;
+            private global::System.Data.DataColumn columnLoszka4_15;
+            private global::System.Data.DataColumn columnSutki4_15;
+            private global::System.Data.DataColumn columnKnurek4_16;
+            private global::System.Data.DataColumn columnLosszka4_16;
+            private global::System.Data.DataColumn columnSutki4_16;
+            private global::System.Data.DataColumn columnOjciec4;
+            private global::System.Data.DataColumn columnOjciec4Rasa;
+            private global::System.Data.DataColumn columnOjciec4UchoLewe;
+            private global::System.Data.DataColumn columnOjciec4UchoPrawe;
+            private global::System.Data.DataColumn columnOjciec4Wpis;
+            private global::System.Data.DataColumn columnUpadki4_1;
+            private global::System.Data.DataColumn columnUpadki4_2;
+            private global::System.Data.DataColumn columnUpadki4_3;
+            private global::System.Data.DataColumn columnUpadki4_4;
+            private global::System.Data.DataColumn columnUpadki4_5;
+            private global::System.Data.DataColumn columnUpadki4_6;
+            private global::System.Data.DataColumn columnUpadki4_7;
+            private global::System.Data.DataColumn columnUpadki4_7Opis;
+            private global::System.Data.DataColumn columnMetryczka4;
+            private global::System.Data.DataColumn columnRezerwa4;
+            private global::System.Data.DataColumn columnData5Oproszenia;
+            private global::System.Data.DataColumn columnData5Poprzedniego;
+            private global::System.Data.DataColumn columnLiczba5Żywych;
+            private global::System.Data.DataColumn columnLiczba5Martwych;
+            private global::System.Data.DataColumn columnLiczba5w21Dniu;
+            private global::System.Data.DataColumn columnLiczba5Knurków;
+            private global::System.Data.DataColumn columnLiczba5Loszek;
+            private global::System.Data.DataColumn columnKnurek5_01;
+            private global::System.Data.DataColumn columnLoszka5_01;
+            private global::System.Data.DataColumn columnSutki5_01;
+            private global::System.Data.DataColumn columnKnurek5_02;
+            private global::System.Data.DataColumn columnLoszka5_02;
+            private global::System.Data.DataColumn columnSutki5_02;
+            private global::System.Data.DataColumn columnKnurek5_03;
+            private global::System.Data.DataColumn columnLoszka5_03;
+            private global::System.Data.DataColumn columnSutki5_03;
+            private global::System.Data.DataColumn columnKnurek5_04;
+            private global::System.Data.DataColumn columnLoszka5_04;
+            private global::System.Data.DataColumn columnSutki5_04;
+            private global::System.Data.DataColumn columnKnurek5_05;
+            private global::System.Data.DataColumn columnLoszka5_05;
+            private global::System.Data.DataColumn columnSutki5_05;
+            private global::System.Data.DataColumn columnKnurek5_06;
+            private global::System.Data.DataColumn columnLoszka5_06;
+            private global::System.Data.DataColumn columnSutki5_06;
+            private global::System.Data.DataColumn columnKnurek5_07;
+            private global::System.Data.DataColumn columnLoszka5_07;
+            private global::System.Data.DataColumn columnSutki5_07;
+            private global::System.Data.DataColumn columnKnurek5_08;
+            private global::System.Data.DataColumn columnLoszka5_08;
+            private global::System.Data.DataColumn columnSutki5_08;
+            private global::System.Data.DataColumn columnKnurek5_09;
+            private global::System.Data.DataColumn columnLoszka5_09;
+            private global::System.Data.DataColumn columnSutki5_09;
+            private global::System.Data.DataColumn columnKnurek5_10;
+            private global::System.Data.DataColumn columnLoszka5_10;
+            private global::System.Data.DataColumn columnSutki5_10;
+            private global::System.Data.DataColumn columnKnurek5_11;
+            private global::System.Data.DataColumn columnLoszka5_11;
+            private global::System.Data.DataColumn columnSutki5_11;
+            private global::System.Data.DataColumn columnKnurek5_12;
+            private global::System.Data.DataColumn columnLoszka5_12;
+            private global::System.Data.DataColumn columnSutki5_12;
+            private global::System.Data.DataColumn columnKnurek5_13;
+            private global::System.Data.DataColumn columnLoszka5_13;
+            private global::System.Data.DataColumn columnSutki5_13;
+            private global::System.Data.DataColumn columnKnurek5_14;
+            private global::System.Data.DataColumn columnLoszka5_14;
+            private global::System.Data.DataColumn columnSutki5_14;
+            private global::System.Data.DataColumn columnKnurek5_15;
+            private global::System.Data.DataColumn columnLoszka5_15;
+            private global::System.Data.DataColumn columnSutki5_15;
+            private global::System.Data.DataColumn columnKnurek5_16;
+            private global::System.Data.DataColumn columnLoszka5_16;
+            private global::System.Data.DataColumn columnSutki5_16;
+            private global::System.Data.DataColumn columnOjciec5;
+            private global::System.Data.DataColumn columnOjciec5Rasa;
+            private global::System.Data.DataColumn columnOjciec5UchoLewe;
+            private global::System.Data.DataColumn columnOjciec5UchoPrawe;
+            private global::System.Data.DataColumn columnOjciec5Wpis;
+            private global::System.Data.DataColumn columnUpadki5_1;
+            private global::System.Data.DataColumn columnUpadki5_2;
+            private global::System.Data.DataColumn columnUpadki5_3;
+            private global::System.Data.DataColumn columnUpadki5_4;
+            private global::System.Data.DataColumn columnUpadki5_5;
+            private global::System.Data.DataColumn columnUpadki5_6;
+            private global::System.Data.DataColumn columnUpadki5_7;
+            private global::System.Data.DataColumn columnUpadki5_7Opis;
+            private global::System.Data.DataColumn columnMetryczka5;
+            private global::System.Data.DataColumn columnRezerwa5;
+            private global::System.Data.DataColumn columnData6Oproszenia;
+            private global::System.Data.DataColumn columnData6Poprzedniego;
+            private global::System.Data.DataColumn columnLiczba6Żywych;
+            private global::System.Data.DataColumn columnLiczba6Martwych;
+            private global::System.Data.DataColumn columnLiczba6w21Dniu;
+            private global::System.Data.DataColumn columnLiczba6Knurków;
+            private global::System.Data.DataColumn columnLiczba6Loszek;
+            private global::System.Data.DataColumn columnKnurek6_01;
+            private global::System.Data.DataColumn columnLoszka6_01;
+            private global::System.Data.DataColumn columnSutki6_01;
+            private global::System.Data.DataColumn columnKnurek6_02;
+            private global::System.Data.DataColumn columnLoszka6_02;
+            private global::System.Data.DataColumn columnSutki6_02;
+            private global::System.Data.DataColumn columnKnurek6_03;
+            private global::System.Data.DataColumn columnLoszka6_03;
+            private global::System.Data.DataColumn columnSutki6_03;
+            private global::System.Data.DataColumn columnKnurek6_04;
+            private global::System.Data.DataColumn columnLoszka6_04;
+            private global::System.Data.DataColumn columnSutki6_04;
+            private global::System.Data.DataColumn columnKnurek6_05;
+            private global::System.Data.DataColumn columnLoszka6_05;
+            private global::System.Data.DataColumn columnSutki6_05;
+            private global::System.Data.DataColumn columnKnurek6_06;
+            private global::System.Data.DataColumn columnLoszka6_06;
+            private global::System.Data.DataColumn columnSutki6_06;
+            private global::System.Data.DataColumn columnKnurek6_07;
+            private global::System.Data.DataColumn columnLoszka6_07;
+            private global::System.Data.DataColumn columnSutki6_07;
+            private global::System.Data.DataColumn columnKnurek6_08;
+            private global::System.Data.DataColumn columnLoszka6_08;
+            private global::System.Data.DataColumn columnSutki6_08;
+            private global::System.Data.DataColumn columnKnurek6_09;
+            private global::System.Data.DataColumn columnLoszka6_09;
+            private global::System.Data.DataColumn columnSutki6_09;
+            private global::System.Data.DataColumn columnKnurek6_10;
+            private global::System.Data.DataColumn columnLoszka6_10;
+            private global::System.Data.DataColumn columnSutki6_10;
+            private global::System.Data.DataColumn columnKnurek6_11;
+            private global::System.Data.DataColumn columnLoszka6_11;
+            private global::System.Data.DataColumn columnSutki6_11;
+            private global::System.Data.DataColumn columnKnurek6_12;
+            private global::System.Data.DataColumn columnLoszka6_12;
+            private global::System.Data.DataColumn columnSutki6_12;
+            private global::System.Data.DataColumn columnKnurek6_13;
+            private global::System.Data.DataColumn columnLoszka6_13;
+            private global::System.Data.DataColumn columnSutki6_13;
+            private global::System.Data.DataColumn columnKnurek6_14;
+            private global::System.Data.DataColumn columnLoszka6_14;
+            private global::System.Data.DataColumn columnSutki6_14;
+            private global::System.Data.DataColumn columnKnurek6_15;
+            private global::System.Data.DataColumn columnLoszka6_15;
+            private global::System.Data.DataColumn columnSutki6_15;
+            private global::System.Data.DataColumn columnKnurek6_16;
+            private global::System.Data.DataColumn columnLoszka6_16;
+            private global::System.Data.DataColumn columnSutki6_16;
+            private global::System.Data.DataColumn columnOjciec6;
+            private global::System.Data.DataColumn columnOjciec6Rasa;
+            private global::System.Data.DataColumn columnOjciec6UchoLewe;
+            private global::System.Data.DataColumn columnOjciec6UchoPrawe;
+            private global::System.Data.DataColumn columnOjciec6Wpis;
+            private global::System.Data.DataColumn columnUpadki6_1;
+            private global::System.Data.DataColumn columnUpadki6_2;
+            private global::System.Data.DataColumn columnUpadki6_3;
+            private global::System.Data.DataColumn columnUpadki6_4;
+            private global::System.Data.DataColumn columnUpadki6_5;
+            private global::System.Data.DataColumn columnUpadki6_6;
+            private global::System.Data.DataColumn columnUpadki6_7;
+            private global::System.Data.DataColumn columnUpadki6_7Opis;
+            private global::System.Data.DataColumn columnMetryczka7;
+            private global::System.Data.DataColumn columnRezera7;
+            private global::System.Data.DataColumn columnKlucz;
+            private global::System.Data.DataColumn columnKluczSortowania;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public NotesDataTable() {
+                this.TableName = "Notes";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Upadki1_7Column {
+                get {
+                    return this.columnUpadki1_7;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Upadki1OpisColumn {
+                get {
+                    return this.columnUpadki1Opis;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Metryczka1Column {
+                get {
+                    return this.columnMetryczka1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Rezerwa1Column {
+                get {
+                    return this.columnRezerwa1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Data2OproszeniaColumn {
+                get {
+                    return this.columnData2Oproszenia;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Data2PoprzedniegoColumn {
+                get {
+                    return this.columnData2Poprzedniego;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Liczba2ŻywychColumn {
+                get {
+                    return this.columnLiczba2Żywych;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Liczba2MartwychColumn {
+                get {
+                    return this.columnLiczba2Martwych;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Liczba2w21DniuColumn {
+                get {
+                    return this.columnLiczba2w21Dniu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Liczba2KnurkówColumn {
+                get {
+                    return this.columnLiczba2Knurków;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Liczba2LoszekColumn {
+                get {
+                    return this.columnLiczba2Loszek;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek2_01Column {
+                get {
+                    return this.columnKnurek2_01;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka2_01Column {
+                get {
+                    return this.columnLoszka2_01;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki2_01Column {
+                get {
+                    return this.columnSutki2_01;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek2_02Column {
+                get {
+                    return this.columnKnurek2_02;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka2_02Column {
+                get {
+                    return this.columnLoszka2_02;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki2_02Column {
+                get {
+                    return this.columnSutki2_02;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek2_03Column {
+                get {
+                    return this.columnKnurek2_03;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka2_03Column {
+                get {
+                    return this.columnLoszka2_03;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki2_03Column {
+                get {
+                    return this.columnSutki2_03;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek2_04Column {
+                get {
+                    return this.columnKnurek2_04;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka2_04Column {
+                get {
+                    return this.columnLoszka2_04;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki2_04Column {
+                get {
+                    return this.columnSutki2_04;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek2_05Column {
+                get {
+                    return this.columnKnurek2_05;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka2_05Column {
+                get {
+                    return this.columnLoszka2_05;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki2_05Column {
+                get {
+                    return this.columnSutki2_05;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek2_06Column {
+                get {
+                    return this.columnKnurek2_06;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka2_06Column {
+                get {
+                    return this.columnLoszka2_06;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki2_06Column {
+                get {
+                    return this.columnSutki2_06;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek2_07Column {
+                get {
+                    return this.columnKnurek2_07;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka2_07Column {
+                get {
+                    return this.columnLoszka2_07;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki2_07Column {
+                get {
+                    return this.columnSutki2_07;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek2_08Column {
+                get {
+                    return this.columnKnurek2_08;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka2_08Column {
+                get {
+                    return this.columnLoszka2_08;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki2_08Column {
+                get {
+                    return this.columnSutki2_08;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek2_09Column {
+                get {
+                    return this.columnKnurek2_09;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka2_09Column {
+                get {
+                    return this.columnLoszka2_09;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki2_09Column {
+                get {
+                    return this.columnSutki2_09;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek2_10Column {
+                get {
+                    return this.columnKnurek2_10;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Liczba3MartwychColumn {
+                get {
+                    return this.columnLiczba3Martwych;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Liczba3w21DniuColumn {
+                get {
+                    return this.columnLiczba3w21Dniu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Liczba3KnurkówColumn {
+                get {
+                    return this.columnLiczba3Knurków;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Liczba3LoszekColumn {
+                get {
+                    return this.columnLiczba3Loszek;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek3_01Column {
+                get {
+                    return this.columnKnurek3_01;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka3_01Column {
+                get {
+                    return this.columnLoszka3_01;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki3_01Column {
+                get {
+                    return this.columnSutki3_01;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek3_02Column {
+                get {
+                    return this.columnKnurek3_02;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka3_02Column {
+                get {
+                    return this.columnLoszka3_02;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki3_02Column {
+                get {
+                    return this.columnSutki3_02;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek3_03Column {
+                get {
+                    return this.columnKnurek3_03;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka3_03Column {
+                get {
+                    return this.columnLoszka3_03;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki3_03Column {
+                get {
+                    return this.columnSutki3_03;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek3_04Column {
+                get {
+                    return this.columnKnurek3_04;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka3_04Column {
+                get {
+                    return this.columnLoszka3_04;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki3_04Column {
+                get {
+                    return this.columnSutki3_04;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek3_05Column {
+                get {
+                    return this.columnKnurek3_05;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka3_05Column {
+                get {
+                    return this.columnLoszka3_05;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki3_05Column {
+                get {
+                    return this.columnSutki3_05;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek3_06Column {
+                get {
+                    return this.columnKnurek3_06;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka3_06Column {
+                get {
+                    return this.columnLoszka3_06;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki3_06Column {
+                get {
+                    return this.columnSutki3_06;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek3_07Column {
+                get {
+                    return this.columnKnurek3_07;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka3_07Column {
+                get {
+                    return this.columnLoszka3_07;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki3_07Column {
+                get {
+                    return this.columnSutki3_07;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek3_08Column {
+                get {
+                    return this.columnKnurek3_08;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka3_08Column {
+                get {
+                    return this.columnLoszka3_08;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki3_08Column {
+                get {
+                    return this.columnSutki3_08;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek3_09Column {
+                get {
+                    return this.columnKnurek3_09;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka3_09Column {
+                get {
+                    return this.columnLoszka3_09;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki3_09Column {
+                get {
+                    return this.columnSutki3_09;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek3_10Column {
+                get {
+                    return this.columnKnurek3_10;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka3_10Column {
+                get {
+                    return this.columnLoszka3_10;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki3_10Column {
+                get {
+                    return this.columnSutki3_10;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek3_11Column {
+                get {
+                    return this.columnKnurek3_11;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka3_11Column {
+                get {
+                    return this.columnLoszka3_11;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Sutki3_11Column {
+                get {
+                    return this.columnSutki3_11;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Knurek3_12Column {
+                get {
+                    return this.columnKnurek3_12;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn Loszka3_12Column {
+                get {
+                    return this.columnLoszka3_12;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new NotesRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(NotesRow);
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal void InitVars() {
@@ -451,6 +1571,113 @@ namespace Piglets {
                 this.columnKlucz = base.Columns["Klucz"];
                 this.columnKluczSortowania = base.Columns["KluczSortowania"];
             }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class NotesRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal NotesRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableNotes = ((NotesDataTable)(this.Table));
+            }
+        }
+    }
+}
+namespace Piglets.PigletsDataSetTableAdapters {
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class NotesTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.SqlServerCe.SqlCeConnection _connection;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlServerCe.SqlCeConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this._connection = new global::System.Data.SqlServerCe.SqlCeConnection(global::Piglets.My.MySettings.Default.PigletsConnectionString);
+                }
+                return this._connection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(PigletsDataSet.NotesDataTable dataTable) {
+            using (global::System.Data.SqlServerCe.SqlCeDataAdapter adapter = new global::System.Data.SqlServerCe.SqlCeDataAdapter(new global::System.Data.SqlServerCe.SqlCeCommand("SELECT * FROM [Notes]", this.Connection))) {
+                this.Connection.Open();
+                try {
+                    dataTable.Clear();
+                    return adapter.Fill(dataTable);
+                }
+                finally {
+                    this.Connection.Close();
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Inserts, updates and deletes the changed rows, keyed on Klucz; an inserted row gets its Klucz from the database.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(PigletsDataSet.NotesDataTable dataTable) {
+            global::System.Data.DataColumn klucz = dataTable.Columns["Klucz"];
+            global::System.Collections.Generic.List<global::System.Data.DataColumn> columns = new global::System.Collections.Generic.List<global::System.Data.DataColumn>();
+            global::System.Collections.Generic.List<string> names = new global::System.Collections.Generic.List<string>();
+            global::System.Collections.Generic.List<string> values = new global::System.Collections.Generic.List<string>();
+            global::System.Collections.Generic.List<string> sets = new global::System.Collections.Generic.List<string>();
+            foreach (global::System.Data.DataColumn column in dataTable.Columns) {
+                if ((column != klucz)) {
+                    columns.Add(column);
+                    names.Add(("[" + (column.ColumnName + "]")));
+                    values.Add(("@p" + column.Ordinal));
+                    sets.Add(("[" + (column.ColumnName + ("] = @p" + column.Ordinal))));
+                }
+            }
+            int count = 0;
+            this.Connection.Open();
+            try {
+                foreach (global::System.Data.DataRow row in dataTable.Select(null, null, global::System.Data.DataViewRowState.Deleted | global::System.Data.DataViewRowState.ModifiedCurrent | global::System.Data.DataViewRowState.Added)) {
+                    global::System.Data.DataRowState state = row.RowState;
+                    string text;
+                    if ((state == global::System.Data.DataRowState.Deleted)) {
+                        text = "DELETE FROM [Notes] WHERE [Klucz] = @Original_Klucz";
+                    }
+                    else if ((state == global::System.Data.DataRowState.Added)) {
+                        text = ("INSERT INTO [Notes] (" + (string.Join(", ", names) + (") VALUES (" + (string.Join(", ", values) + ")"))));
+                    }
+                    else {
+                        text = ("UPDATE [Notes] SET " + (string.Join(", ", sets) + " WHERE [Klucz] = @Original_Klucz"));
+                    }
+                    using (global::System.Data.SqlServerCe.SqlCeCommand command = new global::System.Data.SqlServerCe.SqlCeCommand(text, this.Connection)) {
+                        if ((state != global::System.Data.DataRowState.Added)) {
+                            command.Parameters.AddWithValue("@Original_Klucz", row[klucz, global::System.Data.DataRowVersion.Original]);
+                        }
+                        if ((state != global::System.Data.DataRowState.Deleted)) {
+                            foreach (global::System.Data.DataColumn column in columns) {
+                                command.Parameters.AddWithValue(("@p" + column.Ordinal), row[column]);
+                            }
+                        }
+                        count = (count + command.ExecuteNonQuery());
+                    }
+                    if ((state == global::System.Data.DataRowState.Added)) {
+                        using (global::System.Data.SqlServerCe.SqlCeCommand identity = new global::System.Data.SqlServerCe.SqlCeCommand("SELECT @@IDENTITY", this.Connection)) {
+                            row[klucz] = identity.ExecuteScalar();
+                        }
+                    }
+                }
+                dataTable.AcceptChanges();
+            }
+            finally {
+                this.Connection.Close();
+            }
+            return count;
         }
     }
 }
