@@ -164,6 +164,22 @@ namespace Piglets
                 BłądNumeruOjcaMiotu();
             else { f = SprawdźNumer(Ojciec6UchoPraweTextBox.Text); }
         }
+        private void Ojciec3WpisTextBox_Leave(object sender, EventArgs e)
+        {
+            Ojciec3WpisTextBox.Text = Ojciec3WpisTextBox.Text.ToUpper();
+        }
+        private void Ojciec4WpisTextBox_Leave(object sender, EventArgs e)
+        {
+            Ojciec4WpisTextBox.Text = Ojciec4WpisTextBox.Text.ToUpper();
+        }
+        private void Ojciec5WpisTextBox_Leave(object sender, EventArgs e)
+        {
+            Ojciec5WpisTextBox.Text = Ojciec5WpisTextBox.Text.ToUpper();
+        }
+        private void Ojciec6WpisTextBox_Leave(object sender, EventArgs e)
+        {
+            Ojciec6WpisTextBox.Text = Ojciec6WpisTextBox.Text.ToUpper();
+        }
         #endregion kontrole danych ojcowskich
 
         #region kontrole na wpisy w anamnezę

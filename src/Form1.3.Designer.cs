@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 namespace Piglets
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
 namespace Piglets
 {
-    [DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
         private System.Windows.Forms.TextBox _Knurek4_03TextBox;

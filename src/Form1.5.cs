@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace Piglets
 {
-    [DesignerGenerated()]
     public partial class Form1 : Form
     {
         /// <summary>
