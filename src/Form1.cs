@@ -148,7 +148,11 @@ namespace Piglets
 
 		private void ZapiszNotes()
 		{
+			// Mono's Validate leaves the box being typed in unwritten: its bindings are written here.
 			this.Validate();
+			if (ActiveControl != null)
+				foreach (Binding wiązanie in ActiveControl.DataBindings)
+					wiązanie.WriteValue();
 			NotesBindingSource.EndEdit();
 			if (NotesBindingSource.Current != null)
 				((DataRowView)NotesBindingSource.Current).Row["KluczSortowania"] = LochaUchoLeweTextBox.Text + LochaUchoPraweTextBox.Text;
