@@ -1797,7 +1797,7 @@ namespace Piglets
             //
             // KluczTextBox
             //
-            this.KluczTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Klucz", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.KluczTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Klucz", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.KluczTextBox.Name = "KluczTextBox";
             //
             // KluczSortowania
@@ -3531,27 +3531,27 @@ namespace Piglets
             //
             // Liczba1ŻywychTextBox
             //
-            this.Liczba1ŻywychTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba1Żywych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba1ŻywychTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba1Żywych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba1ŻywychTextBox.Name = "Liczba1ŻywychTextBox";
             //
             // Liczba1MartwychTextBox
             //
-            this.Liczba1MartwychTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba1Martwych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba1MartwychTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba1Martwych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba1MartwychTextBox.Name = "Liczba1MartwychTextBox";
             //
             // Liczba1w21DniuTextBox
             //
-            this.Liczba1w21DniuTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba1w21Dniu", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba1w21DniuTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba1w21Dniu", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba1w21DniuTextBox.Name = "Liczba1w21DniuTextBox";
             //
             // Liczba1KnurkówTextBox
             //
-            this.Liczba1KnurkówTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba1Knurków", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba1KnurkówTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba1Knurków", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba1KnurkówTextBox.Name = "Liczba1KnurkówTextBox";
             //
             // Liczba1LoszekTextBox
             //
-            this.Liczba1LoszekTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba1Loszek", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba1LoszekTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba1Loszek", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba1LoszekTextBox.Name = "Liczba1LoszekTextBox";
             //
             // Knurek1_01TextBox
@@ -3741,37 +3741,37 @@ namespace Piglets
             //
             // Upadki1_1TextBox
             //
-            this.Upadki1_1TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki1_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki1_1TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki1_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki1_1TextBox.Name = "Upadki1_1TextBox";
             //
             // Upadki1_2TextBox
             //
-            this.Upadki1_2TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki1_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki1_2TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki1_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki1_2TextBox.Name = "Upadki1_2TextBox";
             //
             // Upadki1_3TextBox
             //
-            this.Upadki1_3TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki1_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki1_3TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki1_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki1_3TextBox.Name = "Upadki1_3TextBox";
             //
             // Upadki1_4TextBox
             //
-            this.Upadki1_4TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki1_4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki1_4TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki1_4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki1_4TextBox.Name = "Upadki1_4TextBox";
             //
             // Upadki1_5TextBox
             //
-            this.Upadki1_5TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki1_5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki1_5TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki1_5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki1_5TextBox.Name = "Upadki1_5TextBox";
             //
             // Upadki1_6TextBox
             //
-            this.Upadki1_6TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki1_6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki1_6TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki1_6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki1_6TextBox.Name = "Upadki1_6TextBox";
             //
             // Upadki1_7TextBox
             //
-            this.Upadki1_7TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki1_7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki1_7TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki1_7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki1_7TextBox.Name = "Upadki1_7TextBox";
             //
             // Upadki1_7OpisTextBox
@@ -3791,27 +3791,27 @@ namespace Piglets
             //
             // Liczba2ŻywychTextBox
             //
-            this.Liczba2ŻywychTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba2Żywych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba2ŻywychTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba2Żywych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba2ŻywychTextBox.Name = "Liczba2ŻywychTextBox";
             //
             // Liczba2MartwychTextBox
             //
-            this.Liczba2MartwychTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba2Martwych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba2MartwychTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba2Martwych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba2MartwychTextBox.Name = "Liczba2MartwychTextBox";
             //
             // Liczba2w21DniuTextBox
             //
-            this.Liczba2w21DniuTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba2w21Dniu", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba2w21DniuTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba2w21Dniu", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba2w21DniuTextBox.Name = "Liczba2w21DniuTextBox";
             //
             // Liczba2KnurkówTextBox
             //
-            this.Liczba2KnurkówTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba2Knurków", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba2KnurkówTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba2Knurków", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba2KnurkówTextBox.Name = "Liczba2KnurkówTextBox";
             //
             // Liczba2LoszekTextBox
             //
-            this.Liczba2LoszekTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba2Loszek", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba2LoszekTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba2Loszek", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba2LoszekTextBox.Name = "Liczba2LoszekTextBox";
             //
             // Knurek2_01TextBox
@@ -4001,37 +4001,37 @@ namespace Piglets
             //
             // Upadki2_1TextBox
             //
-            this.Upadki2_1TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki2_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki2_1TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki2_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki2_1TextBox.Name = "Upadki2_1TextBox";
             //
             // Upadki2_2TextBox
             //
-            this.Upadki2_2TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki2_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki2_2TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki2_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki2_2TextBox.Name = "Upadki2_2TextBox";
             //
             // Upadki2_3TextBox
             //
-            this.Upadki2_3TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki2_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki2_3TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki2_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki2_3TextBox.Name = "Upadki2_3TextBox";
             //
             // Upadki2_4TextBox
             //
-            this.Upadki2_4TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki2_4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki2_4TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki2_4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki2_4TextBox.Name = "Upadki2_4TextBox";
             //
             // Upadki2_5TextBox
             //
-            this.Upadki2_5TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki2_5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki2_5TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki2_5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki2_5TextBox.Name = "Upadki2_5TextBox";
             //
             // Upadki2_6TextBox
             //
-            this.Upadki2_6TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki2_6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki2_6TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki2_6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki2_6TextBox.Name = "Upadki2_6TextBox";
             //
             // Upadki2_7TextBox
             //
-            this.Upadki2_7TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki2_7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki2_7TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki2_7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki2_7TextBox.Name = "Upadki2_7TextBox";
             //
             // Upadki2_7OpisTextBox
@@ -4051,27 +4051,27 @@ namespace Piglets
             //
             // Liczba3ŻywychTextBox
             //
-            this.Liczba3ŻywychTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba3Żywych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba3ŻywychTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba3Żywych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba3ŻywychTextBox.Name = "Liczba3ŻywychTextBox";
             //
             // Liczba3MartwychTextBox
             //
-            this.Liczba3MartwychTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba3Martwych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba3MartwychTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba3Martwych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba3MartwychTextBox.Name = "Liczba3MartwychTextBox";
             //
             // Liczba3w21DniuTextBox
             //
-            this.Liczba3w21DniuTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba3w21Dniu", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba3w21DniuTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba3w21Dniu", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba3w21DniuTextBox.Name = "Liczba3w21DniuTextBox";
             //
             // Liczba3KnurkówTextBox
             //
-            this.Liczba3KnurkówTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba3Knurków", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba3KnurkówTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba3Knurków", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba3KnurkówTextBox.Name = "Liczba3KnurkówTextBox";
             //
             // Liczba3LoszekTextBox
             //
-            this.Liczba3LoszekTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba3Loszek", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba3LoszekTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba3Loszek", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba3LoszekTextBox.Name = "Liczba3LoszekTextBox";
             //
             // Knurek3_01TextBox
@@ -4261,37 +4261,37 @@ namespace Piglets
             //
             // Upadki3_1TextBox
             //
-            this.Upadki3_1TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki3_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki3_1TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki3_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki3_1TextBox.Name = "Upadki3_1TextBox";
             //
             // Upadki3_2TextBox
             //
-            this.Upadki3_2TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki3_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki3_2TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki3_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki3_2TextBox.Name = "Upadki3_2TextBox";
             //
             // Upadki3_3TextBox
             //
-            this.Upadki3_3TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki3_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki3_3TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki3_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki3_3TextBox.Name = "Upadki3_3TextBox";
             //
             // Upadki3_4TextBox
             //
-            this.Upadki3_4TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki3_4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki3_4TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki3_4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki3_4TextBox.Name = "Upadki3_4TextBox";
             //
             // Upadki3_5TextBox
             //
-            this.Upadki3_5TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki3_5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki3_5TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki3_5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki3_5TextBox.Name = "Upadki3_5TextBox";
             //
             // Upadki3_6TextBox
             //
-            this.Upadki3_6TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki3_6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki3_6TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki3_6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki3_6TextBox.Name = "Upadki3_6TextBox";
             //
             // Upadki3_7TextBox
             //
-            this.Upadki3_7TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki3_7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki3_7TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki3_7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki3_7TextBox.Name = "Upadki3_7TextBox";
             //
             // Upadki3_7OpisTextBox
@@ -4311,27 +4311,27 @@ namespace Piglets
             //
             // Liczba4ŻywychTextBox
             //
-            this.Liczba4ŻywychTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczna4Żywych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba4ŻywychTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczna4Żywych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba4ŻywychTextBox.Name = "Liczba4ŻywychTextBox";
             //
             // Liczba4MartwychTextBox
             //
-            this.Liczba4MartwychTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba4Martwych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba4MartwychTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba4Martwych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba4MartwychTextBox.Name = "Liczba4MartwychTextBox";
             //
             // Liczba4w21DniuTextBox
             //
-            this.Liczba4w21DniuTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba4w21Dniu", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba4w21DniuTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba4w21Dniu", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba4w21DniuTextBox.Name = "Liczba4w21DniuTextBox";
             //
             // Liczba4KnurkówTextBox
             //
-            this.Liczba4KnurkówTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba4Knurków", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba4KnurkówTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba4Knurków", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba4KnurkówTextBox.Name = "Liczba4KnurkówTextBox";
             //
             // Liczba4LoszekTextBox
             //
-            this.Liczba4LoszekTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba4Loszek", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba4LoszekTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba4Loszek", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba4LoszekTextBox.Name = "Liczba4LoszekTextBox";
             //
             // Knurek4_01TextBox
@@ -4521,37 +4521,37 @@ namespace Piglets
             //
             // Upadki4_1TextBox
             //
-            this.Upadki4_1TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki4_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki4_1TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki4_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki4_1TextBox.Name = "Upadki4_1TextBox";
             //
             // Upadki4_2TextBox
             //
-            this.Upadki4_2TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki4_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki4_2TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki4_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki4_2TextBox.Name = "Upadki4_2TextBox";
             //
             // Upadki4_3TextBox
             //
-            this.Upadki4_3TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki4_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki4_3TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki4_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki4_3TextBox.Name = "Upadki4_3TextBox";
             //
             // Upadki4_4TextBox
             //
-            this.Upadki4_4TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki4_4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki4_4TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki4_4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki4_4TextBox.Name = "Upadki4_4TextBox";
             //
             // Upadki4_5TextBox
             //
-            this.Upadki4_5TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki4_5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki4_5TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki4_5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki4_5TextBox.Name = "Upadki4_5TextBox";
             //
             // Upadki4_6TextBox
             //
-            this.Upadki4_6TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki4_6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki4_6TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki4_6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki4_6TextBox.Name = "Upadki4_6TextBox";
             //
             // Upadki4_7TextBox
             //
-            this.Upadki4_7TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki4_7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki4_7TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki4_7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki4_7TextBox.Name = "Upadki4_7TextBox";
             //
             // Upadki4_7OpisTextBox
@@ -4571,27 +4571,27 @@ namespace Piglets
             //
             // Liczba5ŻywychTextBox
             //
-            this.Liczba5ŻywychTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba5Żywych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba5ŻywychTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba5Żywych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba5ŻywychTextBox.Name = "Liczba5ŻywychTextBox";
             //
             // Liczba5MartwychTextBox
             //
-            this.Liczba5MartwychTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba5Martwych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba5MartwychTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba5Martwych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba5MartwychTextBox.Name = "Liczba5MartwychTextBox";
             //
             // Liczba5w21DniuTextBox
             //
-            this.Liczba5w21DniuTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba5w21Dniu", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba5w21DniuTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba5w21Dniu", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba5w21DniuTextBox.Name = "Liczba5w21DniuTextBox";
             //
             // Liczba5KnurkówTextBox
             //
-            this.Liczba5KnurkówTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba5Knurków", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba5KnurkówTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba5Knurków", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba5KnurkówTextBox.Name = "Liczba5KnurkówTextBox";
             //
             // Liczba5LoszekTextBox
             //
-            this.Liczba5LoszekTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba5Loszek", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba5LoszekTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba5Loszek", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba5LoszekTextBox.Name = "Liczba5LoszekTextBox";
             //
             // Knurek5_01TextBox
@@ -4781,37 +4781,37 @@ namespace Piglets
             //
             // Upadki5_1TextBox
             //
-            this.Upadki5_1TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki5_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki5_1TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki5_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki5_1TextBox.Name = "Upadki5_1TextBox";
             //
             // Upadki5_2TextBox
             //
-            this.Upadki5_2TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki5_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki5_2TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki5_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki5_2TextBox.Name = "Upadki5_2TextBox";
             //
             // Upadki5_3TextBox
             //
-            this.Upadki5_3TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki5_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki5_3TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki5_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki5_3TextBox.Name = "Upadki5_3TextBox";
             //
             // Upadki5_4TextBox
             //
-            this.Upadki5_4TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki5_4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki5_4TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki5_4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki5_4TextBox.Name = "Upadki5_4TextBox";
             //
             // Upadki5_5TextBox
             //
-            this.Upadki5_5TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki5_5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki5_5TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki5_5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki5_5TextBox.Name = "Upadki5_5TextBox";
             //
             // Upadki5_6TextBox
             //
-            this.Upadki5_6TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki5_6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki5_6TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki5_6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki5_6TextBox.Name = "Upadki5_6TextBox";
             //
             // Upadki5_7TextBox
             //
-            this.Upadki5_7TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki5_7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki5_7TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki5_7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki5_7TextBox.Name = "Upadki5_7TextBox";
             //
             // Upadki5_7OpisTextBox
@@ -4831,27 +4831,27 @@ namespace Piglets
             //
             // Liczba6ŻywychTextBox
             //
-            this.Liczba6ŻywychTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba6Żywych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba6ŻywychTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba6Żywych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba6ŻywychTextBox.Name = "Liczba6ŻywychTextBox";
             //
             // Liczba6MartwychTextBox
             //
-            this.Liczba6MartwychTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba6Martwych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba6MartwychTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba6Martwych", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba6MartwychTextBox.Name = "Liczba6MartwychTextBox";
             //
             // Liczba6w21DniuTextBox
             //
-            this.Liczba6w21DniuTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba6w21Dniu", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba6w21DniuTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba6w21Dniu", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba6w21DniuTextBox.Name = "Liczba6w21DniuTextBox";
             //
             // Liczba6KnurkówTextBox
             //
-            this.Liczba6KnurkówTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba6Knurków", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba6KnurkówTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba6Knurków", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba6KnurkówTextBox.Name = "Liczba6KnurkówTextBox";
             //
             // Liczba6LoszekTextBox
             //
-            this.Liczba6LoszekTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Liczba6Loszek", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Liczba6LoszekTextBox.DataBindings.Add("Text", this.NotesBindingSource, "Liczba6Loszek", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Liczba6LoszekTextBox.Name = "Liczba6LoszekTextBox";
             //
             // Knurek6_01TextBox
@@ -5041,37 +5041,37 @@ namespace Piglets
             //
             // Upadki6_1TextBox
             //
-            this.Upadki6_1TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki6_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki6_1TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki6_1", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki6_1TextBox.Name = "Upadki6_1TextBox";
             //
             // Upadki6_2TextBox
             //
-            this.Upadki6_2TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki6_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki6_2TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki6_2", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki6_2TextBox.Name = "Upadki6_2TextBox";
             //
             // Upadki6_3TextBox
             //
-            this.Upadki6_3TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki6_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki6_3TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki6_3", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki6_3TextBox.Name = "Upadki6_3TextBox";
             //
             // Upadki6_4TextBox
             //
-            this.Upadki6_4TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki6_4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki6_4TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki6_4", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki6_4TextBox.Name = "Upadki6_4TextBox";
             //
             // Upadki6_5TextBox
             //
-            this.Upadki6_5TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki6_5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki6_5TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki6_5", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki6_5TextBox.Name = "Upadki6_5TextBox";
             //
             // Upadki6_6TextBox
             //
-            this.Upadki6_6TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki6_6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki6_6TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki6_6", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki6_6TextBox.Name = "Upadki6_6TextBox";
             //
             // Upadki6_7TextBox
             //
-            this.Upadki6_7TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.NotesBindingSource, "Upadki6_7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, ""));
+            this.Upadki6_7TextBox.DataBindings.Add("Text", this.NotesBindingSource, "Upadki6_7", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "").Parse += new System.Windows.Forms.ConvertEventHandler(this.PustePole_Parse);
             this.Upadki6_7TextBox.Name = "Upadki6_7TextBox";
             //
             // Upadki6_7OpisTextBox

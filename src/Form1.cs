@@ -148,11 +148,11 @@ namespace Piglets
 
 		private void ZapiszNotes()
 		{
-			// Mono's Validate leaves the box being typed in unwritten: its bindings are written here.
+			// Mono does not implement Validate, and boxes filled in by the program are never validated:
+			// every box of the record is written here.
 			this.Validate();
-			if (ActiveControl != null)
-				foreach (Binding wiązanie in ActiveControl.DataBindings)
-					wiązanie.WriteValue();
+			foreach (Binding wiązanie in BindingContext[NotesBindingSource].Bindings)
+				wiązanie.WriteValue();
 			NotesBindingSource.EndEdit();
 			if (NotesBindingSource.Current != null)
 				((DataRowView)NotesBindingSource.Current).Row["KluczSortowania"] = LochaUchoLeweTextBox.Text + LochaUchoPraweTextBox.Text;
@@ -160,6 +160,13 @@ namespace Piglets
 			NotesBindingNavigatorSaveItem.Enabled = false;
 			TabControl1.Enabled = true;
 			BindingNavigatorAddNewItem.Enabled = true;
+		}
+
+		// An empty box stores no value in a number column (Mono's bindings ignore their NullValue).
+		private void PustePole_Parse(object sender, ConvertEventArgs e)
+		{
+			if ("".Equals(e.Value))
+				e.Value = DBNull.Value;
 		}
 
 		// With no sow yet only her name can be typed, until one is added.

@@ -60,6 +60,10 @@ namespace Piglets.Tests
             Assert.Null(Leave(T(3), "Borówka"));
             Assert.True(T(7).Enabled);
             Assert.True(M(1).Enabled);
+            Get<ToolStripItem>("NotesBindingNavigatorSaveItem").PerformClick();
+            var stored = Stored().Select("Locha = 'Borówka'").Single();
+            Assert.Equal("Jan Kowalski", stored["Hodowca"]);
+            Assert.Equal("Wólka 1", stored["Adres"]);
         }
 
         [Fact]
