@@ -738,8 +738,71 @@ namespace Piglets
             pgs = true;
         }
 
+        // The certificate of the current litter on an A4 landscape page: positions in millimetres,
+        // scaled by fw and fh; the litter's boxes lie 52 (TabT) and 18 (TabM) further per litter.
         public void Draw(System.Drawing.Graphics g)
         {
+            int t = miot * 52, m = miot * 18;
+            using (var pióro = new System.Drawing.Pen(System.Drawing.Color.Black, 1))
+            using (var czcionka = new System.Drawing.Font("Microsoft Sans Serif", 10))
+            using (var tytuł = new System.Drawing.Font("Microsoft Sans Serif", 16, System.Drawing.FontStyle.Bold))
+            using (var gruba = new System.Drawing.Font("Microsoft Sans Serif", 10, System.Drawing.FontStyle.Bold))
+            {
+                void Pisz(string tekst, float xmm, float ymm, System.Drawing.Font font = null) =>
+                    g.DrawString(tekst, font ?? czcionka, System.Drawing.Brushes.Black, xmm * fw, ymm * fh);
+                void Linia(float ymm) => g.DrawLine(pióro, 15 * fw, ymm * fh, 282 * fw, ymm * fh);
+
+                g.DrawRectangle(pióro, 12 * fw, 10 * fh, 273 * fw, 190 * fh);
+                Pisz("METRYCZKA MIOTU", 110, 14, tytuł);
+                Pisz("Numer metryczki miotu: " + stado + " / " + TabT[66 + t].Text, 15, 24, gruba);
+                Pisz("Hodowca: " + TabT[1].Text, 15, 30);
+                Pisz("Adres: " + TabT[2].Text, 130, 30);
+                Linia(36);
+                Pisz("Locha: " + TabT[3].Text, 15, 38, gruba);
+                Pisz("Nr ucha (l / p): " + TabT[4].Text + " / " + TabT[5].Text, 15, 44);
+                Pisz("Nr wpisu: " + TabT[6].Text, 15, 49);
+                Pisz("Rasa: " + TabT[7].Text, 15, 54);
+                Pisz("Data urodzenia: " + TabM[1].Text, 15, 59);
+                Pisz("Liczba sutek (l - p): " + TabM[2].Text, 15, 64);
+                Pisz("Ojciec: nr ucha " + TabT[8].Text + " / " + TabT[9].Text + ", nr wpisu " + TabT[10].Text, 100, 44);
+                Pisz("Matka: nr ucha " + TabT[11].Text + " / " + TabT[12].Text + ", nr wpisu " + TabT[13].Text, 100, 49);
+                Pisz("Matka matki: nr wpisu " + TabT[14].Text, 100, 54);
+                Linia(70);
+                Pisz("Miot", 15, 72, gruba);
+                Pisz("Data oproszenia: " + TabM[3 + m].Text, 15, 78);
+                Pisz("Data poprzedniego oproszenia: " + TabM[4 + m].Text, 15, 83);
+                Pisz("Urodzonych żywych: " + TabT[16 + t].Text + ", martwych: " + TabT[17 + t].Text, 15, 88);
+                Pisz("W 21 dniu: " + TabT[18 + t].Text + ", w tym knurków: " + TabT[19 + t].Text + ", loszek: " + TabT[20 + t].Text, 15, 93);
+                Pisz("Ojciec miotu: " + TabT[53 + t].Text + ", rasa " + TabT[54 + t].Text, 15, 100, gruba);
+                Pisz("Nr ucha (l / p): " + TabT[55 + t].Text + " / " + TabT[56 + t].Text + ", nr wpisu " + TabT[57 + t].Text, 15, 106);
+                Pisz("Przyczyny upadków prosiąt:", 15, 114, gruba);
+                for (int i = 0; i < 7; i++)
+                    Pisz("0" + (i + 1) + ".  " + TabT[58 + t + i].Text, 15 + (i % 4) * 25, 120 + (i / 4) * 6);
+                Pisz("Opis: " + TabT[65 + t].Text, 90, 126);
+                Pisz("Lp.     Knurek     Loszka     Sutki (l - p)", 160, 72, gruba);
+                float y = 78;
+                for (int i = 0; i < 16; i++)
+                {
+                    string knurek = TabT[21 + t + 2 * i].Text, loszka = TabT[22 + t + 2 * i].Text;
+                    if (knurek.Length == 0 && loszka.Length == 0)
+                        continue;
+                    Pisz((i + 1) + ".", 160, y);
+                    Pisz(knurek, 172, y);
+                    Pisz(loszka, 190, y);
+                    Pisz(TabM[5 + m + i].Text, 210, y);
+                    y += 6;
+                }
+            }
+        }
+
+        private void PrintDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            // Hundredths of an inch, as Draw counts, set as 0.72 point: Mono places printed text in
+            // points whatever the page unit, and lines in the page unit.
+            e.Graphics.PageUnit = System.Drawing.GraphicsUnit.Point;
+            e.Graphics.ScaleTransform(0.72f, 0.72f);
+            Draw(e.Graphics);
+            e.HasMorePages = false;
         }
         #endregion metryczka
     }

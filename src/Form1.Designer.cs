@@ -6153,6 +6153,7 @@ namespace Piglets
             this.Sutki6_06MaskedTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Sutki6_06MaskedTextBox_KeyPress);
             this.btnSortuj.Click += new System.EventHandler(this.btnSortuj_Click);
             this.btnKoniec.Click += new System.EventHandler(this.btnKoniec_Click);
+            this.PrintDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.PrintDocument1_PrintPage);
             //
             // Form1
             //
