@@ -22,23 +22,15 @@ namespace Piglets
 
 		// A whole number written in digits. An empty box is no number, but no typing error to
 		// report either.
-		private bool SprawdźLiczbę(string tekst)
-		{
-			foreach (char c in tekst) {
-				if (!char.IsDigit(c)) {
-					msg = " Wpisz liczbę całkowitą, same cyfry. ";
-					MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-					return false;
-				}
-			}
-			return tekst.Length > 0;
-		}
+		private bool SprawdźLiczbę(string tekst) => SameCyfry(tekst, " Wpisz liczbę całkowitą, same cyfry. ");
 
-		private bool SprawdźNumer(string tekst)
+		private bool SprawdźNumer(string tekst) => SameCyfry(tekst, " Numer może zawierać tylko cyfry. ");
+
+		private bool SameCyfry(string tekst, string komunikat)
 		{
 			foreach (char c in tekst) {
 				if (!char.IsDigit(c)) {
-					msg = " Numer może zawierać tylko cyfry. ";
+					msg = komunikat;
 					MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					return false;
 				}
