@@ -30,8 +30,7 @@ namespace Piglets
 		{
 			foreach (char c in tekst) {
 				if (!char.IsDigit(c)) {
-					msg = komunikat;
-					MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					Błąd(komunikat);
 					return false;
 				}
 			}
@@ -54,8 +53,7 @@ namespace Piglets
 				if (rok >= 1 && miesiąc >= 1 && miesiąc <= 12 && dzień >= 1 && dzień <= DateTime.DaysInMonth(rok, miesiąc))
 					return true;
 			}
-			msg = " Błędna data. Wpisz dzień, miesiąc i rok (dd/mm/rrrr). ";
-			MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			Błąd(" Błędna data. Wpisz dzień, miesiąc i rok (dd/mm/rrrr). ");
 			return false;
 		}
 
@@ -68,8 +66,7 @@ namespace Piglets
 					cyfry++;
 			}
 			if (cyfry != 2) {
-				msg = " Podaj liczbę sutek po lewej i po prawej stronie. ";
-				MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				Błąd(" Podaj liczbę sutek po lewej i po prawej stronie. ");
 			}
 		}
 
@@ -82,8 +79,7 @@ namespace Piglets
 				return true;
 			if ((cyfry.Length == 2 || cyfry.Length == 4) && kody.Contains(" " + cyfry.Substring(0, 2) + " ") && kody.Contains(" " + cyfry.Substring(cyfry.Length - 2) + " "))
 				return true;
-			msg = " Nieznany kod rasy. Wpisz kod rasy lub dwa kody dla krzyżówki (np. 10 lub 1020). ";
-			MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			Błąd(" Nieznany kod rasy. Wpisz kod rasy lub dwa kody dla krzyżówki (np. 10 lub 1020). ");
 			return false;
 		}
 
@@ -98,8 +94,7 @@ namespace Piglets
 				suma += Conversion.Val(TabT[i + miot * 52].Text);
 			if (suma == Conversion.Val(żywe) - Conversion.Val(w21))
 				return true;
-			msg = " Suma przyczyn upadków (" + suma + ") nie zgadza się z liczbą upadków (" + (Conversion.Val(żywe) - Conversion.Val(w21)) + "). ";
-			MessageBox.Show(msg, title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			Błąd(" Suma przyczyn upadków (" + suma + ") nie zgadza się z liczbą upadków (" + (Conversion.Val(żywe) - Conversion.Val(w21)) + "). ");
 			return false;
 		}
 
