@@ -58,7 +58,7 @@ namespace Piglets
                         }
                         else
                         {
-                            if (checked(Conversions.ToInteger(this.Liczba5KnurkówTextBox.Text) + Conversions.ToInteger(this.Liczba5LoszekTextBox.Text)) != Conversions.ToInteger(this.Liczba5w21DniuTextBox.Text))
+                            if (Information.IsNumeric(this.Liczba5KnurkówTextBox.Text) && checked(Conversions.ToInteger(this.Liczba5KnurkówTextBox.Text) + Conversions.ToInteger(this.Liczba5LoszekTextBox.Text)) != Conversions.ToInteger(this.Liczba5w21DniuTextBox.Text))
                             {
                                 this.BłądSumyKiL21();
                             }
@@ -180,7 +180,7 @@ namespace Piglets
                         }
                         else
                         {
-                            if (checked(Conversions.ToInteger(this.Liczba6KnurkówTextBox.Text) + Conversions.ToInteger(this.Liczba6LoszekTextBox.Text)) != Conversions.ToInteger(this.Liczba6w21DniuTextBox.Text))
+                            if (Information.IsNumeric(this.Liczba6KnurkówTextBox.Text) && checked(Conversions.ToInteger(this.Liczba6KnurkówTextBox.Text) + Conversions.ToInteger(this.Liczba6LoszekTextBox.Text)) != Conversions.ToInteger(this.Liczba6w21DniuTextBox.Text))
                             {
                                 this.BłądSumyKiL21();
                             }

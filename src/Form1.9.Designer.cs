@@ -419,7 +419,7 @@ namespace Piglets
             {
                 if (Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba1w21DniuTextBox.Text) < Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba1LoszekTextBox.Text))
                     BłądLiczbyL21();
-                else if (checked(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba1KnurkówTextBox.Text) + Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba1LoszekTextBox.Text)) != Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba1w21DniuTextBox.Text))
+                else if (Microsoft.VisualBasic.Information.IsNumeric(Liczba1KnurkówTextBox.Text) && checked(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba1KnurkówTextBox.Text) + Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba1LoszekTextBox.Text)) != Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba1w21DniuTextBox.Text))
                     BłądSumyKiL21();
             }
         }
@@ -507,7 +507,7 @@ namespace Piglets
             {
                 if (Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba2w21DniuTextBox.Text) < Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba2LoszekTextBox.Text))
                     BłądLiczbyL21();
-                else if (checked(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba2KnurkówTextBox.Text) + Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba2LoszekTextBox.Text)) != Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba2w21DniuTextBox.Text))
+                else if (Microsoft.VisualBasic.Information.IsNumeric(Liczba2KnurkówTextBox.Text) && checked(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba2KnurkówTextBox.Text) + Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba2LoszekTextBox.Text)) != Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba2w21DniuTextBox.Text))
                     BłądSumyKiL21();
             }
         }
@@ -595,7 +595,7 @@ namespace Piglets
             {
                 if (Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba3w21DniuTextBox.Text) < Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba3LoszekTextBox.Text))
                     BłądLiczbyL21();
-                else if (checked(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba3KnurkówTextBox.Text) + Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba3LoszekTextBox.Text)) != Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba3w21DniuTextBox.Text))
+                else if (Microsoft.VisualBasic.Information.IsNumeric(Liczba3KnurkówTextBox.Text) && checked(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba3KnurkówTextBox.Text) + Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba3LoszekTextBox.Text)) != Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba3w21DniuTextBox.Text))
                     BłądSumyKiL21();
             }
         }
@@ -683,7 +683,7 @@ namespace Piglets
             {
                 if (Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba4w21DniuTextBox.Text) < Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba4LoszekTextBox.Text))
                     BłądLiczbyL21();
-                else if (checked(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba4KnurkówTextBox.Text) + Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba4LoszekTextBox.Text)) != Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba4w21DniuTextBox.Text))
+                else if (Microsoft.VisualBasic.Information.IsNumeric(Liczba4KnurkówTextBox.Text) && checked(Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba4KnurkówTextBox.Text) + Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba4LoszekTextBox.Text)) != Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Liczba4w21DniuTextBox.Text))
                     BłądSumyKiL21();
             }
         }

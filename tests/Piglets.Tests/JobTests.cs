@@ -106,6 +106,13 @@ namespace Piglets.Tests
             Assert.Equal("4", T(20).Text);
             Assert.Equal(" Suma knurków i loszek musi równać się liczbie prosiąt w 21 dniu. ", Leave(T(20), "3"));
             Assert.Equal(" Loszek nie może być więcej niż prosiąt w 21 dniu. ", Leave(T(20), "11"));
+            // gilts given before boars, in each litter: the sum waits for the boars
+            for (int t = 0; t <= 5 * 52; t += 52)
+            {
+                T(18 + t).Text = "10";
+                T(19 + t).Text = "";
+                Assert.Null(Leave(T(20 + t), "4"));
+            }
             Assert.Null(Leave(T(21), "12"));
             Assert.Equal("0012", T(21).Text);
             Assert.NotNull(Leave(M(5), "5"));
