@@ -1124,8 +1124,8 @@ namespace Piglets {
                 this.columnKnurek4_09.MaxLength = 6;
                 this.columnLoszka4_09.MaxLength = 6;
                 this.columnSutki4_09.MaxLength = 5;
-                this.columnKnurek4_10.MaxLength = 5;
-                this.columnLoszka4_10.MaxLength = 5;
+                this.columnKnurek4_10.MaxLength = 6;
+                this.columnLoszka4_10.MaxLength = 6;
                 this.columnSutki4_10.MaxLength = 5;
                 this.columnKnurek4_11.MaxLength = 6;
                 this.columnLoszka4_11.MaxLength = 6;
@@ -1265,7 +1265,7 @@ namespace Piglets {
                 this.columnOjciec6Rasa.MaxLength = 10;
                 this.columnOjciec6UchoLewe.MaxLength = 20;
                 this.columnOjciec6UchoPrawe.MaxLength = 20;
-                this.columnOjciec6Wpis.MaxLength = 4;
+                this.columnOjciec6Wpis.MaxLength = 14;
                 this.columnUpadki6_7Opis.MaxLength = 38;
                 this.columnMetryczka7.MaxLength = 12;
                 this.columnRezera7.MaxLength = 100;

@@ -40,6 +40,7 @@ namespace Piglets.Tests
                 row["Liczba1Żywych"] = 11;
                 row["Liczna4Żywych"] = 9;
                 row["Rezera7"] = "uwagi";
+                row["Ojciec6Wpis"] = "PLW 12345";
                 data.Notes.Rows.Add(row);
             }
             Assert.Equal(2, adapter.Update(data.Notes));
@@ -49,6 +50,7 @@ namespace Piglets.Tests
             Assert.Equal(11, first["Liczba1Żywych"]);
             Assert.Equal(9, first["Liczna4Żywych"]);
             Assert.Equal("uwagi", first["Rezera7"]);
+            Assert.Equal("PLW 12345", first["Ojciec6Wpis"]);
             Assert.True(first.IsNull("Liczba2Żywych"));
 
             // the rows keep the keys the database gave them, so a change and a delete reach it without a new Fill
