@@ -724,6 +724,7 @@ namespace Piglets
         }
         private void Metryka()
         {
+            PictureBox1.Image?.Dispose();
             PictureBox1.Image = new System.Drawing.Bitmap(210, 297);
             using (var g = System.Drawing.Graphics.FromImage(PictureBox1.Image))
                 g.Clear(System.Drawing.Color.White);
