@@ -5648,8 +5648,8 @@ namespace Piglets
             this.Data2OproszeniaMaskedTextBox.LostFocus += new System.EventHandler(this.Data2OproszeniaMaskedTextBox_LostFocus);
             this.Data2PoprzedniegoMaskedTextBox.Leave += new System.EventHandler(this.Data2PoprzedniegoMaskedTextBox_Leave);
             this.Data3OproszeniaMaskedTextBox.Leave += new System.EventHandler(this.Data3OproszeniaMaskedTextBox_Leave);
-            this.DataUrodzeniaMaskedTextBox.Leave += new System.EventHandler(this.DataUrodzeniaMaskedTextBox_LeaVe);
-            this.btnDrukujMetryczkę.Click += new System.EventHandler(this.DrukujMetryczkę_Click);
+            this.DataUrodzeniaMaskedTextBox.Leave += new System.EventHandler(this.DataUrodzeniaMaskedTextBox_Leave);
+            this.btnDrukujMetryczkę.Click += new System.EventHandler(this.btnDrukujMetryczkę_Click);
             this.InfoProgramuToolStripMenuItem.Click += new System.EventHandler(this.InfoProgramuToolStripMenuItem_Click);
             this.Knurek1_01TextBox.Leave += new System.EventHandler(this.Knurek1_01TextBox_Leave);
             this.Knurek1_01TextBox.MouseHover += new System.EventHandler(this.Knurek1_01TextBox_MouseHover);
@@ -5739,7 +5739,7 @@ namespace Piglets
             this.Knurek6_06TextBox.Leave += new System.EventHandler(this.Knurek6_06TextBox_Leave);
             this.Knurek6_07TextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Knurek6_07TextBox_KeyPress);
             this.Knurek6_07TextBox.Leave += new System.EventHandler(this.Knurek6_07TextBox_Leave);
-            this.LSutekMaskedTextBox.Leave += new System.EventHandler(this.LSutekMaskedTextBox_LeaVe);
+            this.LSutekMaskedTextBox.Leave += new System.EventHandler(this.LSutekMaskedTextBox_Leave);
             this.Liczba1KnurkówTextBox.Leave += new System.EventHandler(this.Liczba1KnurkówTextBox_Leave);
             this.Liczba1LoszekTextBox.Leave += new System.EventHandler(this.Liczba1LoszekTextBox_Leave);
             this.Liczba1MartwychTextBox.Leave += new System.EventHandler(this.Liczba1MartwychTextBox_Leave);
@@ -5760,7 +5760,7 @@ namespace Piglets
             this.Liczba5w21DniuTextBox.Leave += new System.EventHandler(this.Liczba5w21DniuTextBox_Leave);
             this.LochaTextBox.Leave += new System.EventHandler(this.LochaTextBox_Leave);
             this.LochaUchoLeweTextBox.Leave += new System.EventHandler(this.LochaUchoLeweTextBox_Leave);
-            this.LochaUchoPraweTextBox.Leave += new System.EventHandler(this.LochaUchoPraweBox_Leave);
+            this.LochaUchoPraweTextBox.Leave += new System.EventHandler(this.LochaUchoPraweTextBox_Leave);
             this.Loszka1_01TextBox.Leave += new System.EventHandler(this.Loszka1_01TextBox_Leave);
             this.Loszka1_01TextBox.MouseHover += new System.EventHandler(this.Loszka1_01TextBox_MouseHover);
             this.Loszka1_01TextBox.MouseLeave += new System.EventHandler(this.Loszka1_01TextBox_MouseLeave);
@@ -5851,7 +5851,7 @@ namespace Piglets
             this.MatkaMatkiWpisTextBox.Leave += new System.EventHandler(this.MatkaMatkiWpisTextBox_Leave);
             this.MatkaMatkiWpisTextBox.MouseHover += new System.EventHandler(this.MatkaMatkiWpisTextBox_MouseHover);
             this.MatkaMatkiWpisTextBox.MouseLeave += new System.EventHandler(this.MatkaMatkiWpisTextBox_MouseLeave);
-            this.MatkaUchoLeweTextBox.Leave += new System.EventHandler(this.MatkaUchoLeweTextBox_LeaVe);
+            this.MatkaUchoLeweTextBox.Leave += new System.EventHandler(this.MatkaUchoLeweTextBox_Leave);
             this.MatkaUchoPraweTextBox.Leave += new System.EventHandler(this.MatkaUchoPraweTextBox_Leave);
             this.MatkaWpisTextBox.Leave += new System.EventHandler(this.MatkaWpisTextBox_Leave);
             this.Metryczka1TextBox.GotFocus += new System.EventHandler(this.Metryczka1TextBox_GotFocus);
@@ -5884,8 +5884,8 @@ namespace Piglets
             this.Ojciec5UchoLeweTextBox.Leave += new System.EventHandler(this.Ojciec5UchoLeweTextBox_Leave);
             this.Ojciec5UchoPraweTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Ojciec5UchoPraweTextBox_KeyPress);
             this.Ojciec5UchoPraweTextBox.Leave += new System.EventHandler(this.Ojciec5UchoPraweTextBox_Leave);
-            this.OjciecUchoLeweTextBox.Leave += new System.EventHandler(this.OjciecUchoLeweTextBox_LeaVe);
-            this.OjciecUchoPraweTextBox.Leave += new System.EventHandler(this.OjciecUchoPraweTextBox_LeaVe);
+            this.OjciecUchoLeweTextBox.Leave += new System.EventHandler(this.OjciecUchoLeweTextBox_Leave);
+            this.OjciecUchoPraweTextBox.Leave += new System.EventHandler(this.OjciecUchoPraweTextBox_Leave);
             this.OjciecWpisTextBox.Leave += new System.EventHandler(this.OjciecWpisTextBox_Leave);
             this.PodglądWydrukuToolStripMenuItem.Click += new System.EventHandler(this.PodglądWydrukuToolStripMenuItem_Click);
             this.RasaTextBox.Leave += new System.EventHandler(this.RasaTextBox_Leave);

@@ -684,7 +684,7 @@ namespace Piglets
             }
         }
 
-        private void DrukujMetryczkę_Click(object sender, EventArgs e)
+        private void btnDrukujMetryczkę_Click(object sender, EventArgs e)
         {
             if (Operators.CompareString(TabT[18 + miot * 52].Text, "", false) == 0 | Operators.CompareString(TabT[18 + miot * 52].Text, null, false) == 0)
             {

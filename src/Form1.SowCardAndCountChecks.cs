@@ -53,7 +53,7 @@ namespace Piglets
             }
         }
 
-        private void LochaUchoPraweBox_Leave(object sender, System.EventArgs e)
+        private void LochaUchoPraweTextBox_Leave(object sender, System.EventArgs e)
         {
             if (!(Microsoft.VisualBasic.Strings.Len(LochaUchoPraweTextBox.Text) == 6))
             {
@@ -65,12 +65,12 @@ namespace Piglets
             }
         }
 
-        private void DataUrodzeniaMaskedTextBox_LeaVe(object sender, System.EventArgs e)
+        private void DataUrodzeniaMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
             f = SprawdźDatę(DataUrodzeniaMaskedTextBox.Text);
         }
 
-        private void LSutekMaskedTextBox_LeaVe(object sender, System.EventArgs e)
+        private void LSutekMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
             SprawdźLiczbęSutek(LSutekMaskedTextBox.Text);
         }
@@ -80,7 +80,7 @@ namespace Piglets
             f = SprawdźRasę(RasaTextBox.Text);
         }
 
-        private void OjciecUchoLeweTextBox_LeaVe(object sender, System.EventArgs e)
+        private void OjciecUchoLeweTextBox_Leave(object sender, System.EventArgs e)
         {
             if (!(Microsoft.VisualBasic.Strings.Len(OjciecUchoLeweTextBox.Text) == 5))
             {
@@ -92,7 +92,7 @@ namespace Piglets
             }
         }
 
-        private void OjciecUchoPraweTextBox_LeaVe(object sender, System.EventArgs e)
+        private void OjciecUchoPraweTextBox_Leave(object sender, System.EventArgs e)
         {
             if (!(Microsoft.VisualBasic.Strings.Len(OjciecUchoPraweTextBox.Text) == 6))
             {
@@ -110,7 +110,7 @@ namespace Piglets
             OjciecWpisTextBox.Text = ojciecWpisTextBoxValue.ToUpper();
         }
 
-        private void MatkaUchoLeweTextBox_LeaVe(object sender, System.EventArgs e)
+        private void MatkaUchoLeweTextBox_Leave(object sender, System.EventArgs e)
         {
             if (!(Microsoft.VisualBasic.Strings.Len(MatkaUchoLeweTextBox.Text) == 5))
             {
