@@ -106,8 +106,7 @@ namespace Piglets
 
         private void OjciecWpisTextBox_Leave(object sender, System.EventArgs e)
         {
-            var ojciecWpisTextBoxValue = OjciecWpisTextBox.Text;
-            OjciecWpisTextBox.Text = ojciecWpisTextBoxValue.ToUpper();
+            OjciecWpisTextBox.Text = OjciecWpisTextBox.Text.ToUpper();
         }
 
         private void MatkaUchoLeweTextBox_Leave(object sender, System.EventArgs e)
@@ -136,14 +135,12 @@ namespace Piglets
 
         private void MatkaWpisTextBox_Leave(object sender, System.EventArgs e)
         {
-            var matkaWpisTextBoxValue = MatkaWpisTextBox.Text;
-            MatkaWpisTextBox.Text = matkaWpisTextBoxValue.ToUpper();
+            MatkaWpisTextBox.Text = MatkaWpisTextBox.Text.ToUpper();
         }
 
         private void MatkaMatkiWpisTextBox_Leave(object sender, System.EventArgs e)
         {
-            var matkaMatkiWpisTextBoxValue = MatkaMatkiWpisTextBox.Text;
-            MatkaMatkiWpisTextBox.Text = matkaMatkiWpisTextBoxValue.ToUpper();
+            MatkaMatkiWpisTextBox.Text = MatkaMatkiWpisTextBox.Text.ToUpper();
         }
 
         private void TabControl1_SelectedIndexChanged(object sender, System.EventArgs e)

@@ -27,8 +27,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Upadki1_7' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Upadki1_7' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -50,8 +49,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Upadki1Opis' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Upadki1Opis' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -73,8 +71,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Metryczka1' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Metryczka1' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -96,8 +93,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Rezerwa1' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Rezerwa1' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -119,8 +115,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Data2Oproszenia' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Data2Oproszenia' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -142,8 +137,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Data2Poprzedniego' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Data2Poprzedniego' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -165,8 +159,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Liczba2Żywych' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Liczba2Żywych' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -188,8 +181,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Liczba2Martwych' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Liczba2Martwych' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -211,8 +203,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Liczba2w21Dniu' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Liczba2w21Dniu' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -234,8 +225,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Liczba2Knurków' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Liczba2Knurków' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -257,8 +247,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Liczba2Loszek' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Liczba2Loszek' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -280,8 +269,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Knurek2_01' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Knurek2_01' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -303,8 +291,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Loszka2_01' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Loszka2_01' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -326,8 +313,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Sutki2_01' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Sutki2_01' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -349,8 +335,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Knurek2_02' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Knurek2_02' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -372,8 +357,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Loszka2_02' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Loszka2_02' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -395,8 +379,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Sutki2_02' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Sutki2_02' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -418,8 +401,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Knurek2_03' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Knurek2_03' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -441,8 +423,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Loszka2_03' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Loszka2_03' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -464,8 +445,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Sutki2_03' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Sutki2_03' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -487,8 +467,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Knurek2_04' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Knurek2_04' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -510,8 +489,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Loszka2_04' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Loszka2_04' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -533,8 +511,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Sutki2_04' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Sutki2_04' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -556,8 +533,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Knurek2_05' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Knurek2_05' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -579,8 +555,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Loszka2_05' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Loszka2_05' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -602,8 +577,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Sutki2_05' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Sutki2_05' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -625,8 +599,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Knurek2_06' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Knurek2_06' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -648,8 +621,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Loszka2_06' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Loszka2_06' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -671,8 +643,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Sutki2_06' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Sutki2_06' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -694,8 +665,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Knurek2_07' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Knurek2_07' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -717,8 +687,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Loszka2_07' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Loszka2_07' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -740,8 +709,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Sutki2_07' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Sutki2_07' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -763,8 +731,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Knurek2_08' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Knurek2_08' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -786,8 +753,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Loszka2_08' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Loszka2_08' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -809,8 +775,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Sutki2_08' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Sutki2_08' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -832,8 +797,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Knurek2_09' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Knurek2_09' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -855,8 +819,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Loszka2_09' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Loszka2_09' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -878,8 +841,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Sutki2_09' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Sutki2_09' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
@@ -901,8 +863,7 @@ namespace Piglets
                     catch (InvalidCastException e)
                     {
                         ProjectData.SetProjectError(e);
-                        InvalidCastException ex = e;
-                        throw new StrongTypingException("The value for column 'Knurek2_10' in table 'Notes' is DBNull.", ex);
+                        throw new StrongTypingException("The value for column 'Knurek2_10' in table 'Notes' is DBNull.", e);
                     }
                 }
                 set
