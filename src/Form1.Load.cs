@@ -483,7 +483,6 @@ namespace Piglets
                     L.Left = 18;
                     L.Top = y0 + 2;
                     L.Text = "Data urodzenia";
-                    L = null;
                 }
                 {
                     MaskedTextBox Mtxt = TabM[i2];
@@ -492,7 +491,6 @@ namespace Piglets
                     Mtxt.Left = TabL[l].Left + TabL[l].Width + 20;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 l += 1;
 
@@ -501,7 +499,6 @@ namespace Piglets
                     L.Left = 260;
                     L.Top = y0 + 2;
                     L.Text = "Data poprzedniego oproszenia";
-                    L = null;
                 }
 
                 i2 += 1;
@@ -512,7 +509,6 @@ namespace Piglets
                     Mtxt.Left = TabL[l].Left + TabL[l].Width + 20;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 if (l == 22)
                 {
@@ -527,7 +523,6 @@ namespace Piglets
                     L.Left = 18;
                     L.Top = y0 + 2;
                     L.Text = "Liczba prosiąt urodzonych w miocie:  żywych - ";
-                    L = null;
                 }
 
                 {
@@ -536,7 +531,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 16;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 l += 1;
                 {
@@ -544,7 +538,6 @@ namespace Piglets
                     L.Left = 330;
                     L.Top = y0 + 2;
                     L.Text = "szt.,      martwych - ";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -553,7 +546,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 16;
                     txt.Top = TabL[l].Top;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 l += 1;
                 {
@@ -561,7 +553,6 @@ namespace Piglets
                     L.Left = TabT[x].Left + TabT[x].Width + 6;
                     L.Top = y0 + 2;
                     L.Text = "szt.";
-                    L = null;
                 }
 
                 y0 += 26;
@@ -571,7 +562,6 @@ namespace Piglets
                     L.Left = 18;
                     L.Top = y0 + 2;
                     L.Text = "Liczba prosiąt w 21 dniu życia:";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -580,7 +570,6 @@ namespace Piglets
                     txt.Left = 18 + TabL[l].Width + 18;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 l += 1;
                 {
@@ -588,7 +577,6 @@ namespace Piglets
                     L.Left = TabT[x].Left + TabT[x].Width + 6;
                     L.Top = y0 + 2;
                     L.Text = "szt.,  w tym:    knurków";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -597,7 +585,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 18;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 l += 1;
                 {
@@ -605,7 +592,6 @@ namespace Piglets
                     L.Left = TabT[x].Left + TabT[x].Width + 18;
                     L.Top = y0 + 2;
                     L.Text = "loszek";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -614,7 +600,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 18;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 l += 1;
                 {
@@ -622,7 +607,6 @@ namespace Piglets
                     L.Left = TabT[x].Left + TabT[x].Width + 6;
                     L.Top = y0 + 2;
                     L.Text = "szt.";
-                    L = null;
                 }
 
                 y0 = y0 + 40;
@@ -633,7 +617,6 @@ namespace Piglets
                     L.Top = y0 + 0;
                     L.Font = new System.Drawing.Font("Microsoft Sans Serif", 9, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
                     L.Text = "Dane o miocie w 21 dniu:";
-                    L = null;
                 }
                 y0 += 26;
                 l += 1;
@@ -642,7 +625,6 @@ namespace Piglets
                     L.Left = 18;
                     L.Top = y0 + 0;
                     L.Text = "Lp.";
-                    L = null;
                 }
                 l += 1;
                 {
@@ -650,7 +632,6 @@ namespace Piglets
                     L.Left = TabL[l - 1].Left + TabL[l - 1].Width + 5;
                     L.Top = y0 + 0;
                     L.Text = "Nr praw. ucha: knurki, loszki";
-                    L = null;
                 }
                 l += 1;
                 {
@@ -658,7 +639,6 @@ namespace Piglets
                     L.Left = TabL[l - 1].Left + TabL[l - 1].Width + 11;
                     L.Top = y0 + 0;
                     L.Text = "L. sutek ( l - p )";
-                    L = null;
                 }
                 l += 1;
                 {
@@ -666,7 +646,6 @@ namespace Piglets
                     L.Left = TabL[l - 1].Left + TabL[l - 1].Width + 20;
                     L.Top = y0 + 0;
                     L.Text = "Lp.";
-                    L = null;
                 }
                 l += 1;
                 {
@@ -674,7 +653,6 @@ namespace Piglets
                     L.Left = TabL[l - 1].Left + TabL[l - 1].Width + 5;
                     L.Top = y0 + 0;
                     L.Text = "Nr praw. ucha: knurki, loszki";
-                    L = null;
                 }
                 l += 1;
                 {
@@ -682,7 +660,6 @@ namespace Piglets
                     L.Left = TabL[l - 1].Left + TabL[l - 1].Width + 11;
                     L.Top = y0 + 0;
                     L.Text = "L. sutek ( l - p )";
-                    L = null;
                 }
                 y0 = y0 + 26;
                 l4 = y0;
@@ -692,7 +669,6 @@ namespace Piglets
                     L.Left = 18;
                     L.Top = y0 + 2;
                     L.Text = "  1.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -701,7 +677,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -710,7 +685,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -720,7 +694,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 += 26;
                 l += 1;
@@ -729,7 +702,6 @@ namespace Piglets
                     L.Left = 18;
                     L.Top = y0 + 2;
                     L.Text = "  2.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -738,7 +710,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -747,7 +718,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -757,7 +727,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 += 26;
                 l = l + 1;
@@ -766,7 +735,6 @@ namespace Piglets
                     L.Left = 18;
                     L.Top = y0 + 2;
                     L.Text = "  3.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -775,7 +743,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -784,7 +751,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -794,7 +760,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 += 26;
                 l = l + 1;
@@ -803,7 +768,6 @@ namespace Piglets
                     L.Left = 18;
                     L.Top = y0 + 2;
                     L.Text = "  4.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -812,7 +776,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -821,7 +784,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -831,7 +793,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 += 26;
                 l = l + 1;
@@ -840,7 +801,6 @@ namespace Piglets
                     L.Left = 18;
                     L.Top = y0 + 2;
                     L.Text = "  5.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -849,7 +809,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -858,7 +817,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -868,7 +826,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 += 26;
                 l = l + 1;
@@ -877,7 +834,6 @@ namespace Piglets
                     L.Left = 18;
                     L.Top = y0 + 2;
                     L.Text = "  6.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -886,7 +842,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -895,7 +850,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -905,7 +859,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 += 26;
                 l = l + 1;
@@ -914,7 +867,6 @@ namespace Piglets
                     L.Left = 18;
                     L.Top = y0 + 2;
                     L.Text = "  7.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -923,7 +875,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -932,7 +883,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -942,7 +892,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
 
                 y0 += 26;
@@ -952,7 +901,6 @@ namespace Piglets
                     L.Left = 18;
                     L.Top = y0 + 2;
                     L.Text = "  8.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -961,7 +909,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -970,7 +917,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -980,7 +926,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 = l4;
                 l = l + 1;
@@ -989,7 +934,6 @@ namespace Piglets
                     L.Left = 328;
                     L.Top = y0 + 2;
                     L.Text = " 9.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -998,7 +942,6 @@ namespace Piglets
                     txt.Left = 328 + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -1007,7 +950,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -1017,7 +959,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 += 26;
                 l = l + 1;
@@ -1026,7 +967,6 @@ namespace Piglets
                     L.Left = 324;
                     L.Top = y0 + 2;
                     L.Text = "10.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1035,7 +975,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -1044,7 +983,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -1054,7 +992,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 += 26;
                 l = l + 1;
@@ -1063,7 +1000,6 @@ namespace Piglets
                     L.Left = 324;
                     L.Top = y0 + 2;
                     L.Text = "11.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1072,7 +1008,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -1081,7 +1016,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -1091,7 +1025,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 += 26;
                 l = l + 1;
@@ -1100,7 +1033,6 @@ namespace Piglets
                     L.Left = 324;
                     L.Top = y0 + 2;
                     L.Text = "12.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1109,7 +1041,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -1118,7 +1049,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -1129,7 +1059,6 @@ namespace Piglets
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
                     Mtxt.Top = y0;
-                    Mtxt = null;
                 }
                 y0 += 26;
                 l = l + 1;
@@ -1138,7 +1067,6 @@ namespace Piglets
                     L.Left = 324;
                     L.Top = y0 + 2;
                     L.Text = "13.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1147,7 +1075,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -1156,7 +1083,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -1166,7 +1092,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 += 26;
                 l = l + 1;
@@ -1175,7 +1100,6 @@ namespace Piglets
                     L.Left = 324;
                     L.Top = y0 + 2;
                     L.Text = "14.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1184,7 +1108,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -1193,7 +1116,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -1203,7 +1125,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 += 26;
                 l = l + 1;
@@ -1212,7 +1133,6 @@ namespace Piglets
                     L.Left = 324;
                     L.Top = y0 + 2;
                     L.Text = "15.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1221,7 +1141,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -1230,7 +1149,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -1240,7 +1158,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 += 26;
                 l = l + 1;
@@ -1249,7 +1166,6 @@ namespace Piglets
                     L.Left = 324;
                     L.Top = y0 + 2;
                     L.Text = "16.";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1258,7 +1174,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 20;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -1267,7 +1182,6 @@ namespace Piglets
                     txt.Left = TabT[x - 1].Left + TabT[x - 1].Width + 10;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 i2 = i2 + 1;
                 {
@@ -1277,7 +1191,6 @@ namespace Piglets
                     Mtxt.Left = TabT[x].Left + TabT[x].Width + 50;
                     Mtxt.Top = y0;
                     Mtxt.TextAlign = HorizontalAlignment.Center;
-                    Mtxt = null;
                 }
                 y0 = 14;
                 l4 = 680;
@@ -1288,7 +1201,6 @@ namespace Piglets
                     L.Text = "Miot po knurze (nazwa)";
                     L.Left = l4;
                     L.Top = y0;
-                    L = null;
                 }
                 y0 += 24;
                 x = x + 1;
@@ -1299,7 +1211,6 @@ namespace Piglets
                     txt.Width = TabPage1.Width - 20 - l4;
                     txt.Left = l4;
                     txt.Top = y0;
-                    txt = null;
                 }
                 y0 += 30;
                 l += 1;
@@ -1308,7 +1219,6 @@ namespace Piglets
                     L.Text = "Rasa";
                     L.Left = l4;
                     L.Top = y0;
-                    L = null;
                 }
                 y0 += 20;
                 x = x + 1;
@@ -1318,7 +1228,6 @@ namespace Piglets
                     txt.Left = l4;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 y0 += 26;
                 l += 1;
@@ -1327,7 +1236,6 @@ namespace Piglets
                     L.Text = "Numer ucha ( l / p )";
                     L.Left = l4;
                     L.Top = y0;
-                    L = null;
                 }
                 y0 += 20;
                 x = x + 1;
@@ -1338,7 +1246,6 @@ namespace Piglets
                     txt.Top = y0;
                     txt.MaxLength = 5;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 l += 1;
                 {
@@ -1346,7 +1253,6 @@ namespace Piglets
                     L.Text = "/";
                     L.Left = l4 + TabT[x].Width + 5;
                     L.Top = y0 + 2;
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1356,7 +1262,6 @@ namespace Piglets
                     txt.Top = y0;
                     txt.MaxLength = 6;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 y0 += 26;
                 l += 1;
@@ -1365,7 +1270,6 @@ namespace Piglets
                     L.Text = "Numer wpisu";
                     L.Left = l4;
                     L.Top = y0;
-                    L = null;
                 }
                 y0 += 20;
                 x = x + 1;
@@ -1375,7 +1279,6 @@ namespace Piglets
                     txt.Left = l4;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 y0 = y0 + 36;
                 l += 1;
@@ -1385,7 +1288,6 @@ namespace Piglets
                     L.Text = "Przyczyny upadków prosiąt";
                     L.Left = l4;
                     L.Top = y0;
-                    L = null;
                 }
                 y0 += 30;
                 l += 1;
@@ -1394,7 +1296,6 @@ namespace Piglets
                     L.Text = "01.";
                     L.Left = l4;
                     L.Top = y0 + 2;
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1403,7 +1304,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 6;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 l += 1;
                 {
@@ -1411,7 +1311,6 @@ namespace Piglets
                     L.Text = "02.";
                     L.Left = TabT[x].Left + TabT[x].Width + 35;
                     L.Top = y0 + 2;
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1420,7 +1319,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 6;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 l += 1;
                 {
@@ -1428,7 +1326,6 @@ namespace Piglets
                     L.Text = "03.";
                     L.Left = TabT[x].Left + TabT[x].Width + 35;
                     L.Top = y0 + 2;
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1437,7 +1334,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 6;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 y0 += 26;
                 l += 1;
@@ -1446,7 +1342,6 @@ namespace Piglets
                     L.Text = "04.";
                     L.Left = l4;
                     L.Top = y0 + 2;
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1455,7 +1350,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 6;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 l += 1;
                 {
@@ -1463,7 +1357,6 @@ namespace Piglets
                     L.Text = "05.";
                     L.Left = TabT[x].Left + TabT[x].Width + 35;
                     L.Top = y0 + 2;
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1472,7 +1365,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 6;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 l += 1;
                 {
@@ -1480,7 +1372,6 @@ namespace Piglets
                     L.Text = "06.";
                     L.Left = TabT[x].Left + TabT[x].Width + 35;
                     L.Top = y0 + 2;
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1489,7 +1380,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 6;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 y0 += 26;
                 l += 1;
@@ -1498,7 +1388,6 @@ namespace Piglets
                     L.Text = "07.";
                     L.Left = l4;
                     L.Top = y0 + 2;
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1507,7 +1396,6 @@ namespace Piglets
                     txt.Left = TabL[l].Left + TabL[l].Width + 6;
                     txt.Top = y0;
                     txt.TextAlign = HorizontalAlignment.Center;
-                    txt = null;
                 }
                 x = x + 1;
                 {
@@ -1515,7 +1403,6 @@ namespace Piglets
                     txt.Width = 220;
                     txt.Left = TabPage1.Width - TabT[x].Width - 22;
                     txt.Top = y0;
-                    txt = null;
                 }
                 y0 = y0 + 44;
                 l += 1;
@@ -1525,7 +1412,6 @@ namespace Piglets
                     L.Left = l4;
                     L.Font = new System.Drawing.Font("Microsoft Sans Serif", 9, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
                     L.Text = "Numer metryczki miotu:         " + stado + "  /";
-                    L = null;
                 }
                 x = x + 1;
                 {
@@ -1535,7 +1421,6 @@ namespace Piglets
                     txt.Left = TabControl1.Width - TabT[x].Width - 30;
                     txt.Font = new System.Drawing.Font("Microsoft Sans Serif", 9, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
                     txt.ForeColor = Color.DarkGreen;
-                    txt = null;
                 }
 
                 // znikam pole x+1; znika odwołanie do numeracji loch:
@@ -1551,7 +1436,6 @@ namespace Piglets
                     L.BackColor = Color.LemonChiffon;
                     L.BorderStyle = BorderStyle.FixedSingle;
                     L.Visible = false;
-                    L = null;
                 }
                 l += 1;
                 {
@@ -1563,7 +1447,6 @@ namespace Piglets
                     L.BackColor = Color.LemonChiffon;
                     L.BorderStyle = BorderStyle.FixedSingle;
                     L.Visible = false;
-                    L = null;
                 }
                 l += 1;
                 {
@@ -1575,7 +1458,6 @@ namespace Piglets
                     L.BackColor = Color.LemonChiffon;
                     L.BorderStyle = BorderStyle.FixedSingle;
                     L.Visible = false;
-                    L = null;
                 }
                 l += 1;
                 {
@@ -1587,7 +1469,6 @@ namespace Piglets
                     L.BorderStyle = BorderStyle.FixedSingle;
                     L.ForeColor = Color.DarkGreen;
                     L.Visible = false;
-                    L = null;
                 }
             }
 
