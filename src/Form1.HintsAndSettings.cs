@@ -791,7 +791,7 @@ namespace Piglets
                 finally
                 {
                     if (!(fs == null))
-                        ((System.IDisposable)fs).Dispose();
+                        fs.Dispose();
                 }
             }
 
@@ -833,12 +833,11 @@ namespace Piglets
         }
         private void lblX0_Click(object sender, System.EventArgs e)
         {
-            int Counter, loopTo;
             // Saves first, so the settings file is written even if relabelling the tabs fails.
             ZapiszRejestr();
             // Certificate header labels sit every 50 entries in TabL, one per litter tab: 66, 116,
             // 166, 216, 266 and 316. The loop stops after 316 because 366 passes the limit of 320.
-            for (Counter = 66, loopTo = 320; Counter <= loopTo; Counter = checked(Counter + 50))
+            for (int Counter = 66; Counter <= 320; Counter += 50)
                 TabL[Counter].Text = "Numer metryczki miotu:         " + stado + "  /";
             Panel1.Visible = false;
         }
@@ -847,7 +846,7 @@ namespace Piglets
             // Hover colours mark this label as a close button; MouseLeave sets them back to the
             // panel's colours.
             lblX0.BackColor = System.Drawing.Color.Red;
-            lblX0.ForeColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            lblX0.ForeColor = System.Drawing.Color.White;
         }
         private void lblX0_MouseLeave(object sender, System.EventArgs e)
         {
@@ -921,7 +920,7 @@ namespace Piglets
             finally
             {
                 if (!(sw == null))
-                    ((System.IDisposable)sw).Dispose();
+                    sw.Dispose();
             }
         }
 
