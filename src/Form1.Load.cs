@@ -16,9 +16,9 @@ namespace Piglets
         {
 
             this.NotesTableAdapter.Fill(this.PigletsDataSet.Notes);
-            int itemp;
+            int wysokośćEkranu;
             int i;
-            int j;
+            int szerokośćEkranu;
 
             int i2, l, l4;
             int x;
@@ -26,13 +26,13 @@ namespace Piglets
 
             // wstępne kalkulacje:
             int y0 = 35;
-            j = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width;
-            itemp = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height;
+            szerokośćEkranu = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width;
+            wysokośćEkranu = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height;
             this.Width = 1100;
             this.Height = 680;
 
-            this.Left = (int)Math.Round((double)(j - this.Width) / 2);
-            this.Top = (int)Math.Round((double)(itemp - this.Height) / 2 - 20);
+            this.Left = (int)Math.Round((double)(szerokośćEkranu - this.Width) / 2);
+            this.Top = (int)Math.Round((double)(wysokośćEkranu - this.Height) / 2 - 20);
 
             CzytajRejestr();
             // Uzupełnia potrzebne dane identyfikacyjne:
