@@ -619,8 +619,8 @@ namespace Piglets
 
         private void Metryczka1TextBox_MouseHover(object sender, System.EventArgs e)
         {
-            // Hovering over the certificate field runs the loss check; its result is kept in f.
-            f = SprawdźUpadki();
+            // Hovering over the certificate field runs the loss check; its result is kept in wynikSprawdzenia.
+            wynikSprawdzenia = SprawdźUpadki();
         }
         private void Metryczka1TextBox_Leave(object sender, System.EventArgs e)
         {
@@ -651,7 +651,7 @@ namespace Piglets
 
         private void Metryczka2TextBox_MouseHover(object sender, System.EventArgs e)
         {
-            f = SprawdźUpadki();
+            wynikSprawdzenia = SprawdźUpadki();
         }
         private void Metryczka2TextBox_Leave(object sender, System.EventArgs e)
         {
@@ -675,7 +675,7 @@ namespace Piglets
 
         private void Metryczka3TextBox_MouseHover(object sender, System.EventArgs e)
         {
-            f = SprawdźUpadki();
+            wynikSprawdzenia = SprawdźUpadki();
         }
         private void Metryczka3TextBox_Leave(object sender, System.EventArgs e)
         {
@@ -699,7 +699,7 @@ namespace Piglets
 
         private void Metryczka4TextBox_MouseHover(object sender, System.EventArgs e)
         {
-            f = SprawdźUpadki();
+            wynikSprawdzenia = SprawdźUpadki();
         }
         private void Metryczka4TextBox_Leave(object sender, System.EventArgs e)
         {
@@ -723,7 +723,7 @@ namespace Piglets
 
         private void Metryczka5TextBox_MouseHover(object sender, System.EventArgs e)
         {
-            f = SprawdźUpadki();
+            wynikSprawdzenia = SprawdźUpadki();
         }
         private void Metryczka5TextBox_Leave(object sender, System.EventArgs e)
         {
@@ -747,7 +747,7 @@ namespace Piglets
 
         private void Metryczka6TextBox_MouseHover(object sender, System.EventArgs e)
         {
-            f = SprawdźUpadki();
+            wynikSprawdzenia = SprawdźUpadki();
         }
         private void Metryczka6TextBox_Leave(object sender, System.EventArgs e)
         {

@@ -85,84 +85,84 @@ namespace Piglets
         {
             if (Strings.Len(Ojciec1UchoLeweTextBox.Text) != 5)
                 BłądNumeruOjcaMiotu();
-            else { f = SprawdźNumer(Ojciec1UchoLeweTextBox.Text); }
+            else { wynikSprawdzenia = SprawdźNumer(Ojciec1UchoLeweTextBox.Text); }
         }
 
         private void Ojciec1UchoPraweTextBox_Leave(object sender, EventArgs e)
         {
             if (Strings.Len(Ojciec1UchoPraweTextBox.Text) != 6)
                 BłądNumeruOjcaMiotu();
-            else { f = SprawdźNumer(Ojciec1UchoPraweTextBox.Text); }
+            else { wynikSprawdzenia = SprawdźNumer(Ojciec1UchoPraweTextBox.Text); }
         }
 
         private void Ojciec2UchoLeweTextBox_Leave(object sender, EventArgs e)
         {
             if (Strings.Len(Ojciec2UchoLeweTextBox.Text) != 5)
                 BłądNumeruOjcaMiotu();
-            else { f = SprawdźNumer(Ojciec2UchoLeweTextBox.Text); }
+            else { wynikSprawdzenia = SprawdźNumer(Ojciec2UchoLeweTextBox.Text); }
         }
 
         private void Ojciec2UchoPraweTextBox_Leave(object sender, EventArgs e)
         {
             if (Strings.Len(Ojciec2UchoPraweTextBox.Text) != 6)
                 BłądNumeruOjcaMiotu();
-            else { f = SprawdźNumer(Ojciec2UchoPraweTextBox.Text); }
+            else { wynikSprawdzenia = SprawdźNumer(Ojciec2UchoPraweTextBox.Text); }
         }
 
         private void Ojciec3UchoLeweTextBox_Leave(object sender, EventArgs e)
         {
             if (Strings.Len(Ojciec3UchoLeweTextBox.Text) != 5)
                 BłądNumeruOjcaMiotu();
-            else { f = SprawdźNumer(Ojciec3UchoLeweTextBox.Text); }
+            else { wynikSprawdzenia = SprawdźNumer(Ojciec3UchoLeweTextBox.Text); }
         }
 
         private void Ojciec3UchoPraweTextBox_Leave(object sender, EventArgs e)
         {
             if (Strings.Len(Ojciec3UchoPraweTextBox.Text) != 6)
                 BłądNumeruOjcaMiotu();
-            else { f = SprawdźNumer(Ojciec3UchoPraweTextBox.Text); }
+            else { wynikSprawdzenia = SprawdźNumer(Ojciec3UchoPraweTextBox.Text); }
         }
 
         private void Ojciec4UchoLeweTextBox_Leave(object sender, EventArgs e)
         {
             if (Strings.Len(Ojciec4UchoLeweTextBox.Text) != 5)
                 BłądNumeruOjcaMiotu();
-            else { f = SprawdźNumer(Ojciec4UchoLeweTextBox.Text); }
+            else { wynikSprawdzenia = SprawdźNumer(Ojciec4UchoLeweTextBox.Text); }
         }
 
         private void Ojciec4UchoPraweTextBox_Leave(object sender, EventArgs e)
         {
             if (Strings.Len(Ojciec4UchoPraweTextBox.Text) != 6)
                 BłądNumeruOjcaMiotu();
-            else { f = SprawdźNumer(Ojciec4UchoPraweTextBox.Text); }
+            else { wynikSprawdzenia = SprawdźNumer(Ojciec4UchoPraweTextBox.Text); }
         }
 
         private void Ojciec5UchoLeweTextBox_Leave(object sender, EventArgs e)
         {
             if (Strings.Len(Ojciec5UchoLeweTextBox.Text) != 5)
                 BłądNumeruOjcaMiotu();
-            else { f = SprawdźNumer(Ojciec5UchoLeweTextBox.Text); }
+            else { wynikSprawdzenia = SprawdźNumer(Ojciec5UchoLeweTextBox.Text); }
         }
 
         private void Ojciec5UchoPraweTextBox_Leave(object sender, EventArgs e)
         {
             if (Strings.Len(Ojciec5UchoPraweTextBox.Text) != 6)
                 BłądNumeruOjcaMiotu();
-            else { f = SprawdźNumer(Ojciec5UchoPraweTextBox.Text); }
+            else { wynikSprawdzenia = SprawdźNumer(Ojciec5UchoPraweTextBox.Text); }
         }
 
         private void Ojciec6UchoLeweTextBox_Leave(object sender, EventArgs e)
         {
             if (Strings.Len(Ojciec6UchoLeweTextBox.Text) != 5)
                 BłądNumeruOjcaMiotu();
-            else { f = SprawdźNumer(Ojciec6UchoLeweTextBox.Text); }
+            else { wynikSprawdzenia = SprawdźNumer(Ojciec6UchoLeweTextBox.Text); }
         }
 
         private void Ojciec6UchoPraweTextBox_Leave(object sender, EventArgs e)
         {
             if (Strings.Len(Ojciec6UchoPraweTextBox.Text) != 6)
                 BłądNumeruOjcaMiotu();
-            else { f = SprawdźNumer(Ojciec6UchoPraweTextBox.Text); }
+            else { wynikSprawdzenia = SprawdźNumer(Ojciec6UchoPraweTextBox.Text); }
         }
         private void Ojciec3WpisTextBox_Leave(object sender, EventArgs e)
         {

@@ -49,7 +49,7 @@ namespace Piglets
             }
             else
             {
-                f = SprawdźLiczbę(LochaUchoLeweTextBox.Text);
+                wynikSprawdzenia = SprawdźLiczbę(LochaUchoLeweTextBox.Text);
             }
         }
 
@@ -61,13 +61,13 @@ namespace Piglets
             }
             else
             {
-                f = SprawdźLiczbę(LochaUchoPraweTextBox.Text);
+                wynikSprawdzenia = SprawdźLiczbę(LochaUchoPraweTextBox.Text);
             }
         }
 
         private void DataUrodzeniaMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
-            f = SprawdźDatę(DataUrodzeniaMaskedTextBox.Text);
+            wynikSprawdzenia = SprawdźDatę(DataUrodzeniaMaskedTextBox.Text);
         }
 
         private void LSutekMaskedTextBox_Leave(object sender, System.EventArgs e)
@@ -77,7 +77,7 @@ namespace Piglets
 
         private void RasaTextBox_Leave(object sender, System.EventArgs e)
         {
-            f = SprawdźRasę(RasaTextBox.Text);
+            wynikSprawdzenia = SprawdźRasę(RasaTextBox.Text);
         }
 
         private void OjciecUchoLeweTextBox_Leave(object sender, System.EventArgs e)
@@ -88,7 +88,7 @@ namespace Piglets
             }
             else
             {
-                f = SprawdźNumer(OjciecUchoLeweTextBox.Text);
+                wynikSprawdzenia = SprawdźNumer(OjciecUchoLeweTextBox.Text);
             }
         }
 
@@ -100,7 +100,7 @@ namespace Piglets
             }
             else
             {
-                f = SprawdźNumer(OjciecUchoPraweTextBox.Text);
+                wynikSprawdzenia = SprawdźNumer(OjciecUchoPraweTextBox.Text);
             }
         }
 
@@ -117,7 +117,7 @@ namespace Piglets
             }
             else
             {
-                f = SprawdźNumer(MatkaUchoLeweTextBox.Text);
+                wynikSprawdzenia = SprawdźNumer(MatkaUchoLeweTextBox.Text);
             }
         }
 
@@ -129,7 +129,7 @@ namespace Piglets
             }
             else
             {
-                f = SprawdźNumer(MatkaUchoPraweTextBox.Text);
+                wynikSprawdzenia = SprawdźNumer(MatkaUchoPraweTextBox.Text);
             }
         }
 
@@ -248,57 +248,57 @@ namespace Piglets
 
         private void Data1OproszeniaMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
-            f = SprawdźDatę(Data1OproszeniaMaskedTextBox.Text);
+            wynikSprawdzenia = SprawdźDatę(Data1OproszeniaMaskedTextBox.Text);
         }
 
         private void Data2OproszeniaMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
-            f = SprawdźDatę(Data2OproszeniaMaskedTextBox.Text);
+            wynikSprawdzenia = SprawdźDatę(Data2OproszeniaMaskedTextBox.Text);
         }
 
         private void Data2PoprzedniegoMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
-            f = SprawdźDatę(Data2PoprzedniegoMaskedTextBox.Text);
+            wynikSprawdzenia = SprawdźDatę(Data2PoprzedniegoMaskedTextBox.Text);
         }
 
         private void Data3OproszeniaMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
-            f = SprawdźDatę(Data3OproszeniaMaskedTextBox.Text);
+            wynikSprawdzenia = SprawdźDatę(Data3OproszeniaMaskedTextBox.Text);
         }
 
         private void Data3PoprzedniegoMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
-            f = SprawdźDatę(Data3PoprzedniegoMaskedTextBox.Text);
+            wynikSprawdzenia = SprawdźDatę(Data3PoprzedniegoMaskedTextBox.Text);
         }
 
         private void Data4OproszeniaMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
-            f = SprawdźDatę(Data4OproszeniaMaskedTextBox.Text);
+            wynikSprawdzenia = SprawdźDatę(Data4OproszeniaMaskedTextBox.Text);
         }
 
         private void Data4PoprzedniegoMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
-            f = SprawdźDatę(Data4PoprzedniegoMaskedTextBox.Text);
+            wynikSprawdzenia = SprawdźDatę(Data4PoprzedniegoMaskedTextBox.Text);
         }
 
         private void Data5OproszeniaMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
-            f = SprawdźDatę(Data5OproszeniaMaskedTextBox.Text);
+            wynikSprawdzenia = SprawdźDatę(Data5OproszeniaMaskedTextBox.Text);
         }
 
         private void Data5PoprzedniegoMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
-            f = SprawdźDatę(Data5PoprzedniegoMaskedTextBox.Text);
+            wynikSprawdzenia = SprawdźDatę(Data5PoprzedniegoMaskedTextBox.Text);
         }
 
         private void Data6OproszeniaMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
-            f = SprawdźDatę(Data6OproszeniaMaskedTextBox.Text);
+            wynikSprawdzenia = SprawdźDatę(Data6OproszeniaMaskedTextBox.Text);
         }
 
         private void Data6PoprzedniegoMaskedTextBox_Leave(object sender, System.EventArgs e)
         {
-            f = SprawdźDatę(Data6PoprzedniegoMaskedTextBox.Text);
+            wynikSprawdzenia = SprawdźDatę(Data6PoprzedniegoMaskedTextBox.Text);
         }
 
         private void Data1OproszeniaMaskedTextBox_LostFocus(object sender, System.EventArgs e)

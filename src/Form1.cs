@@ -13,8 +13,8 @@ namespace Piglets
 		private Label[] TabL;
 		private TextBox[] TabT;
 		private MaskedTextBox[] TabM;
-		private float x, y, fw, fh;
-		private bool pgs, ex, f;
+		private float szerokośćStrony, wysokośćStrony, fw, fh;
+		private bool pgs, ex, wynikSprawdzenia;
 		private string title, msg;
 		// "FFF": all three switches off until Piggy.ini says otherwise; "?" asks for the herd data.
 		private string tech = "FFF", stado = "?", hodowca = "?", adres = "?";
@@ -170,7 +170,7 @@ namespace Piglets
 
 		private void Zapis()
 		{
-			using (var obraz = new System.Drawing.Bitmap((int)x, (int)y)) {
+			using (var obraz = new System.Drawing.Bitmap((int)szerokośćStrony, (int)wysokośćStrony)) {
 				using (var g = System.Drawing.Graphics.FromImage(obraz)) {
 					g.Clear(System.Drawing.Color.White);
 					Draw(g);
@@ -216,10 +216,10 @@ namespace Piglets
 			TabT=new TextBox[327 + 1];
 			// 1169.291 by 826.7717 is 297 by 210 scaled by 3.937 per millimetre, so fw and fh both
 			// come to 3.937 units per millimetre.
-			x=1169.291f;
-			y=826.7717f;
-			fw=x/297;
-			fh=y/210;
+			szerokośćStrony=1169.291f;
+			wysokośćStrony=826.7717f;
+			fw=szerokośćStrony/297;
+			fh=wysokośćStrony/210;
 			pgs=false;
 			title="Program PIGGY";
 			ex=false;
