@@ -29,7 +29,7 @@ namespace Piglets
                         }
                         else
                         {
-                            this.Liczba5LoszekTextBox.Text = Strings.Format((object)checked(Conversions.ToInteger(this.Liczba5w21DniuTextBox.Text) - Conversions.ToInteger(this.Liczba5KnurkówTextBox.Text)), "0");
+                            this.Liczba5LoszekTextBox.Text = Strings.Format(checked(Conversions.ToInteger(this.Liczba5w21DniuTextBox.Text) - Conversions.ToInteger(this.Liczba5KnurkówTextBox.Text)), "0");
                         }
                     }
                 }
@@ -151,7 +151,7 @@ namespace Piglets
                         }
                         else
                         {
-                            this.Liczba6LoszekTextBox.Text = Strings.Format((object)checked(Conversions.ToInteger(this.Liczba6w21DniuTextBox.Text) - Conversions.ToInteger(this.Liczba6KnurkówTextBox.Text)), "0");
+                            this.Liczba6LoszekTextBox.Text = Strings.Format(checked(Conversions.ToInteger(this.Liczba6w21DniuTextBox.Text) - Conversions.ToInteger(this.Liczba6KnurkówTextBox.Text)), "0");
                         }
                     }
                 }
@@ -203,7 +203,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Knurek1_01TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Knurek1_01TextBox.Text);
-                    this.Knurek1_01TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Knurek1_01TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_01MaskedTextBox.Focus();
                 }
                 else
@@ -224,7 +224,7 @@ namespace Piglets
             if (this.SprawdźNumer(this.Loszka1_01TextBox.Text))
             {
                 num = Conversions.ToInteger(this.Loszka1_01TextBox.Text);
-                this.Loszka1_01TextBox.Text = Strings.Format((object)num, "0000");
+                this.Loszka1_01TextBox.Text = Strings.Format(num, "0000");
                 this.Sutki1_01MaskedTextBox.Focus();
             }
             else
@@ -257,7 +257,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Knurek1_02TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Knurek1_02TextBox.Text);
-                    this.Knurek1_02TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Knurek1_02TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_02MaskedTextBox.Focus();
                 }
                 else
@@ -280,7 +280,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Loszka1_02TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Loszka1_02TextBox.Text);
-                    this.Loszka1_02TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Loszka1_02TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_02MaskedTextBox.Focus();
                 }
                 else
@@ -314,7 +314,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Knurek1_03TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Knurek1_03TextBox.Text);
-                    this.Knurek1_03TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Knurek1_03TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_03MaskedTextBox.Focus();
                 }
                 else
@@ -337,7 +337,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Loszka1_03TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Loszka1_03TextBox.Text);
-                    this.Loszka1_03TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Loszka1_03TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_03MaskedTextBox.Focus();
                 }
                 else
@@ -371,7 +371,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Knurek1_04TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Knurek1_04TextBox.Text);
-                    this.Knurek1_04TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Knurek1_04TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_04MaskedTextBox.Focus();
                 }
                 else
@@ -394,7 +394,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Loszka1_04TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Loszka1_04TextBox.Text);
-                    this.Loszka1_04TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Loszka1_04TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_04MaskedTextBox.Focus();
                 }
                 else
@@ -428,7 +428,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Knurek1_05TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Knurek1_05TextBox.Text);
-                    this.Knurek1_05TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Knurek1_05TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_05MaskedTextBox.Focus();
                 }
                 else
@@ -451,7 +451,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Loszka1_05TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Loszka1_05TextBox.Text);
-                    this.Loszka1_05TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Loszka1_05TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_05MaskedTextBox.Focus();
                 }
                 else
@@ -485,7 +485,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Knurek1_06TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Knurek1_06TextBox.Text);
-                    this.Knurek1_06TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Knurek1_06TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_06MaskedTextBox.Focus();
                 }
                 else
@@ -508,7 +508,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Loszka1_06TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Loszka1_06TextBox.Text);
-                    this.Loszka1_06TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Loszka1_06TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_06MaskedTextBox.Focus();
                 }
                 else
@@ -542,7 +542,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Knurek1_07TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Knurek1_07TextBox.Text);
-                    this.Knurek1_07TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Knurek1_07TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_07MaskedTextBox.Focus();
                 }
                 else
@@ -565,7 +565,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Loszka1_07TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Loszka1_07TextBox.Text);
-                    this.Loszka1_07TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Loszka1_07TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_07MaskedTextBox.Focus();
                 }
                 else
@@ -599,7 +599,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Knurek1_08TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Knurek1_08TextBox.Text);
-                    this.Knurek1_08TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Knurek1_08TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_08MaskedTextBox.Focus();
                 }
                 else
@@ -622,7 +622,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Loszka1_08TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Loszka1_08TextBox.Text);
-                    this.Loszka1_08TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Loszka1_08TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_08MaskedTextBox.Focus();
                 }
                 else
@@ -656,7 +656,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Knurek1_09TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Knurek1_09TextBox.Text);
-                    this.Knurek1_09TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Knurek1_09TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_09MaskedTextBox.Focus();
                 }
                 else
@@ -679,7 +679,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Loszka1_09TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Loszka1_09TextBox.Text);
-                    this.Loszka1_09TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Loszka1_09TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_09MaskedTextBox.Focus();
                 }
                 else
@@ -713,7 +713,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Knurek1_10TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Knurek1_10TextBox.Text);
-                    this.Knurek1_10TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Knurek1_10TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_10MaskedTextBox.Focus();
                 }
                 else
@@ -736,7 +736,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Loszka1_10TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Loszka1_10TextBox.Text);
-                    this.Loszka1_10TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Loszka1_10TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_10MaskedTextBox.Focus();
                 }
                 else
@@ -770,7 +770,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Knurek1_11TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Knurek1_11TextBox.Text);
-                    this.Knurek1_11TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Knurek1_11TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_11MaskedTextBox.Focus();
                 }
                 else
@@ -793,7 +793,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Loszka1_11TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Loszka1_11TextBox.Text);
-                    this.Loszka1_11TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Loszka1_11TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_11MaskedTextBox.Focus();
                 }
                 else
@@ -827,7 +827,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Knurek1_12TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Knurek1_12TextBox.Text);
-                    this.Knurek1_12TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Knurek1_12TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_12MaskedTextBox.Focus();
                 }
                 else
@@ -850,7 +850,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Loszka1_12TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Loszka1_12TextBox.Text);
-                    this.Loszka1_12TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Loszka1_12TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_12MaskedTextBox.Focus();
                 }
                 else
@@ -884,7 +884,7 @@ namespace Piglets
                 if (this.SprawdźNumer(this.Knurek1_13TextBox.Text))
                 {
                     num = Conversions.ToInteger(this.Knurek1_13TextBox.Text);
-                    this.Knurek1_13TextBox.Text = Strings.Format((object)num, "0000");
+                    this.Knurek1_13TextBox.Text = Strings.Format(num, "0000");
                     this.Sutki1_13MaskedTextBox.Focus();
                 }
                 else
