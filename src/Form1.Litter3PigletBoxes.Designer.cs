@@ -58,7 +58,7 @@ namespace Piglets
         }
 
         /// <summary>
-        /// Sow field for row 10. It uses the same detach, store, attach pattern as the teat-count
+        /// Gilt field for row 10. It uses the same detach, store, attach pattern as the teat-count
         /// property above, with KeyPress and Leave handlers specific to this row.
         /// </summary>
         internal virtual TextBox Loszka3_10TextBox
@@ -151,7 +151,7 @@ namespace Piglets
         }
 
         /// <summary>
-        /// Sow field for row 9. The handlers are removed from the previous control before the new
+        /// Gilt field for row 9. The handlers are removed from the previous control before the new
         /// one is stored.
         /// </summary>
         internal virtual TextBox Loszka3_09TextBox
@@ -244,7 +244,7 @@ namespace Piglets
         }
 
         /// <summary>
-        /// Sow field for row 8. The old control is unsubscribed before replacement, so it stops
+        /// Gilt field for row 8. The old control is unsubscribed before replacement, so it stops
         /// reaching this row's handlers.
         /// </summary>
         internal virtual TextBox Loszka3_08TextBox
@@ -336,7 +336,7 @@ namespace Piglets
         }
 
         /// <summary>
-        /// Sow field for row 7. Reassigning the same instance does not double its subscriptions.
+        /// Gilt field for row 7. Reassigning the same instance does not double its subscriptions.
         /// </summary>
         internal virtual TextBox Loszka3_07TextBox
         {
@@ -426,7 +426,7 @@ namespace Piglets
         }
 
         /// <summary>
-        /// Sow field for row 6, with KeyPress and Leave routed to row 6 handlers.
+        /// Gilt field for row 6, with KeyPress and Leave routed to row 6 handlers.
         /// </summary>
         internal virtual TextBox Loszka3_06TextBox
         {
@@ -516,7 +516,7 @@ namespace Piglets
         }
 
         /// <summary>
-        /// Sow field for row 5. The handlers follow the stored control.
+        /// Gilt field for row 5. The handlers follow the stored control.
         /// </summary>
         internal virtual TextBox Loszka3_05TextBox
         {
@@ -607,7 +607,7 @@ namespace Piglets
         }
 
         /// <summary>
-        /// Sow field for row 4, using the detach, store, attach order.
+        /// Gilt field for row 4, using the detach, store, attach order.
         /// </summary>
         internal virtual TextBox Loszka3_04TextBox
         {
@@ -697,7 +697,7 @@ namespace Piglets
         }
 
         /// <summary>
-        /// Sow field for row 3, with KeyPress and Leave routed to row 3 handlers.
+        /// Gilt field for row 3, with KeyPress and Leave routed to row 3 handlers.
         /// </summary>
         internal virtual TextBox Loszka3_03TextBox
         {
@@ -787,7 +787,7 @@ namespace Piglets
         }
 
         /// <summary>
-        /// Sow field for row 2. Unlike row 1, it has no mouse handlers, only KeyPress and Leave.
+        /// Gilt field for row 2. Unlike row 1, it has no mouse handlers, only KeyPress and Leave.
         /// </summary>
         internal virtual TextBox Loszka3_02TextBox
         {
@@ -818,7 +818,7 @@ namespace Piglets
 
         /// <summary>
         /// Teat-count field for row 1. Only KeyPress and Leave are wired here. The hover behavior
-        /// belongs to the row 1 sow field.
+        /// belongs to the row 1 gilt field.
         /// </summary>
         internal virtual MaskedTextBox Sutki3_01MaskedTextBox
         {
@@ -850,8 +850,8 @@ namespace Piglets
         }
 
         /// <summary>
-        /// Sow field for row 1. Besides validating keys and reacting on focus loss like the other
-        /// sow fields, it also responds to the pointer hovering over it and leaving it.
+        /// Gilt field for row 1. Besides validating keys and reacting on focus loss like the other
+        /// gilt fields, it also responds to the pointer hovering over it and leaving it.
         /// </summary>
         internal virtual TextBox Loszka3_01TextBox
         {
@@ -884,7 +884,7 @@ namespace Piglets
                 // exits the control, and Leave fires when keyboard focus moves away. Each has its
                 // own handler.
                 _Loszka3_01TextBox = value;
-                // A null value leaves the first sow field with no hover, key or focus handlers at
+                // A null value leaves the first gilt field with no hover, key or focus handlers at
                 // all.
                 if (_Loszka3_01TextBox != null)
                 {

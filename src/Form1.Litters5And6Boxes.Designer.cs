@@ -129,7 +129,7 @@ public partial class Form1 : Form
         set
         {
             // This is the same detach, swap and attach sequence as Liczba5ŻywychTextBox, applied
-            // to the sows count.
+            // to the gilts count.
             KeyPressEventHandler value2 = Liczba6LoszekTextBox_KeyPress;
             EventHandler value3 = Liczba6LoszekTextBox_Leave;
             if (_Liczba6LoszekTextBox != null)

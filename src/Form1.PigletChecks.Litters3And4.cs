@@ -10,7 +10,7 @@ namespace Piglets
     {
         /// <summary>
         /// Leaving a teat-count box runs the same rule on every litter row: the count is checked
-        /// only when the boar or the sow number of that row has been filled in.
+        /// only when the boar or the gilt number of that row has been filled in.
         /// </summary>
         private void Sutki3_14MaskedTextBox_Leave(object sender, EventArgs e)
         {
@@ -27,7 +27,7 @@ namespace Piglets
 
         /// <summary>
         /// Leave handler for a boar number. An empty box is allowed and sends the user on to the
-        /// sow box. A number accepted by SprawdźNumer is rewritten to at least four digits, and
+        /// gilt box. A number accepted by SprawdźNumer is rewritten to at least four digits, and
         /// focus then jumps to the teat count. A rejected number pulls focus back so the user must
         /// correct it.
         /// </summary>
@@ -48,7 +48,7 @@ namespace Piglets
                 // example, "42" becomes "0042", "7" becomes "0007", and 12345 stays "12345".
                 Knurek3_15TextBox.Text = Strings.Format(wynik, "0000");
                 // After a valid boar number, focus goes straight to the teat count and passes over
-                // the sow box. An empty boar box is the only path that leads to the sow box.
+                // the gilt box. An empty boar box is the only path that leads to the gilt box.
                 Sutki3_15MaskedTextBox.Focus();
             }
             else
@@ -60,14 +60,14 @@ namespace Piglets
         }
 
         /// <summary>
-        /// Leave handler for a sow number. It differs from the boar handler only in where focus
-        /// goes when the box is empty: the teat count instead of the sow box, so either way the
+        /// Leave handler for a gilt number. It differs from the boar handler only in where focus
+        /// goes when the box is empty: the teat count instead of the gilt box, so either way the
         /// user moves on to the teat count.
         /// </summary>
         private void Loszka3_15TextBox_Leave(object sender, EventArgs e)
         {
             int wynik;
-            // An empty sow box is accepted and needs no formatting.
+            // An empty gilt box is accepted and needs no formatting.
             if (Strings.Len(Loszka3_15TextBox.Text) == 0)
                 Sutki3_15MaskedTextBox.Focus();
             else if (SprawdźNumer(Loszka3_15TextBox.Text))
@@ -80,7 +80,7 @@ namespace Piglets
             }
             else
             {
-                // An invalid sow number keeps the focus in this box.
+                // An invalid gilt number keeps the focus in this box.
                 Loszka3_15TextBox.Focus();
             }
         }
@@ -102,7 +102,7 @@ namespace Piglets
         }
 
         /// <summary>
-        /// Boar handler for this row. It keeps the same pattern: empty goes to the sow box, valid
+        /// Boar handler for this row. It keeps the same pattern: empty goes to the gilt box, valid
         /// is padded and goes to the teat count, invalid keeps focus.
         /// </summary>
         private void Knurek3_16TextBox_Leave(object sender, EventArgs e)
@@ -160,14 +160,14 @@ namespace Piglets
         }
 
         /// <summary>
-        /// Boar handler for the first row of the next group. The row suffix decides which sow and
+        /// Boar handler for the first row of the next group. The row suffix decides which gilt and
         /// teat-count boxes receive focus, so a copied handler must have every control name changed
         /// together.
         /// </summary>
         private void Knurek4_01TextBox_Leave(object sender, EventArgs e)
         {
             int wynik;
-            // The empty-box branch moves to the sow box of the same row.
+            // The empty-box branch moves to the gilt box of the same row.
             if (Strings.Len(Knurek4_01TextBox.Text) == 0)
                 Loszka4_01TextBox.Focus();
             else if (SprawdźNumer(Knurek4_01TextBox.Text))
