@@ -619,7 +619,8 @@ namespace Piglets
 
         private void Metryczka1TextBox_MouseHover(object sender, System.EventArgs e)
         {
-            // Hovering over the certificate field runs the loss check; its result is kept in wynikSprawdzenia.
+            // Hovering over the certificate field runs the loss check; its result is kept in
+            // wynikSprawdzenia.
             wynikSprawdzenia = SprawdźUpadki();
         }
         private void Metryczka1TextBox_Leave(object sender, System.EventArgs e)
