@@ -931,6 +931,8 @@ namespace Piglets
             // A new record always starts from the breeder and address held in settings. Those
             // fields, the parent and breed fields, the tabs and the navigator buttons are locked
             // so that input begins with the sow field.
+            // Mono adds the new record at the end but leaves the card on the one shown: move to it.
+            NotesBindingSource.MoveLast();
             HodowcaTextBox.Text = hodowca;
             AdresTextBox.Text = adres;
             HodowcaTextBox.Enabled = false;
