@@ -61,9 +61,10 @@ namespace Piglets.Tests
             Assert.True(T(7).Enabled);
             Assert.True(M(1).Enabled);
             Get<ToolStripItem>("NotesBindingNavigatorSaveItem").PerformClick();
-            Assert.Equal(2, Stored().Rows.Count);
-            Assert.True(Stored().Select("Locha = 'Ala'").Single().IsNull("Hodowca"));
-            var stored = Stored().Select("Locha = 'Borówka'").Single();
+            var notes = Stored();
+            Assert.Equal(2, notes.Rows.Count);
+            Assert.True(notes.Select("Locha = 'Ala'").Single().IsNull("Hodowca"));
+            var stored = notes.Select("Locha = 'Borówka'").Single();
             Assert.Equal("Jan Kowalski", stored["Hodowca"]);
             Assert.Equal("Wólka 1", stored["Adres"]);
         }
