@@ -140,9 +140,12 @@ namespace Piglets
 			this.Validate();
 			foreach (Binding wiązanie in BindingContext[NotesBindingSource].Bindings)
 				wiązanie.WriteValue();
-			NotesBindingSource.EndEdit();
 			if (NotesBindingSource.Current != null)
 				((DataRowView)NotesBindingSource.Current).Row["KluczSortowania"] = LochaUchoLeweTextBox.Text + LochaUchoPraweTextBox.Text;
+			// The sorted record moves on EndEdit; Mono leaves the position behind it, so the card is put back on it.
+			var zapisywany = NotesBindingSource.Current;
+			NotesBindingSource.EndEdit();
+			NotesBindingSource.Position = NotesBindingSource.IndexOf(zapisywany);
 			NotesTableAdapter.Update(PigletsDataSet.Notes);
 			NotesBindingNavigatorSaveItem.Enabled = false;
 			TabControl1.Enabled = true;

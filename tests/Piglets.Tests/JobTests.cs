@@ -60,13 +60,17 @@ namespace Piglets.Tests
             Assert.Null(Leave(T(3), "Borówka"));
             Assert.True(T(7).Enabled);
             Assert.True(M(1).Enabled);
+            Assert.Null(Leave(T(4), "10000"));
+            Assert.Null(Leave(T(5), "100000"));
             Get<ToolStripItem>("NotesBindingNavigatorSaveItem").PerformClick();
+            Assert.Equal("Borówka", T(3).Text);
             var notes = Stored();
             Assert.Equal(2, notes.Rows.Count);
             Assert.True(notes.Select("Locha = 'Ala'").Single().IsNull("Hodowca"));
             var stored = notes.Select("Locha = 'Borówka'").Single();
             Assert.Equal("Jan Kowalski", stored["Hodowca"]);
             Assert.Equal("Wólka 1", stored["Adres"]);
+            Assert.Equal("10000100000", stored["KluczSortowania"]);
         }
 
         [Fact]
